@@ -3,7 +3,6 @@ using System.Data;
 using Model;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using Common;
 
 namespace BLL
 {

@@ -4,7 +4,6 @@ using System.Data;
 using DAL;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using Common;
 using Model;
 using System.Data.OleDb;
 

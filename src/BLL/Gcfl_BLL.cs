@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data;
-using Spire.Xls;
 using System.Collections.Generic;
 using DAL;
 using Model;

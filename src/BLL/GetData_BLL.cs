@@ -1,5 +1,3 @@
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using Model;
 using BLL;
 using System.Collections;
@@ -13,7 +11,6 @@ using System.Security.Cryptography;
 using System.Data.SQLite;
 using System.Net.NetworkInformation;
 using System.Management;
-using common.helper;
 using System.Runtime.CompilerServices;
 
 namespace BLL

@@ -3,7 +3,6 @@ using System.Data;
 using DAL;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using Common;
 using Model;
 
 namespace BLL

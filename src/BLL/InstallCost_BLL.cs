@@ -4,7 +4,6 @@ using System.Data;
 using Model;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using Common;
 
 namespace BLL
 {

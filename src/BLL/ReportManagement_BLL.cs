@@ -20,6 +20,14 @@ namespace BLL
         /// constructed, and every call on this instance goes through that one object.
         /// </summary>
         ReportManagement_DAL reportDal = new ReportManagement_DAL();
+
+        public ReportManagement_BLL()
+        {
+        }
+
+        public ReportManagement_BLL(DataTable reportTable, string connectionString)
+        {
+        }
         /// <summary>
         /// 获取菜单
         /// </summary>

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DataOperate;
 using Model;
-using DevComponents.AdvTree;
-using AnalysisStandardGcVa;
 namespace BLL
 {
     /// <summary>

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
-using FileTypeRegInfo;
-using DataOperate;
 using System.Windows.Forms;
 using Model;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using System.Security.Cryptography;
-using DrariviaCommClass;
 using System.Management;
-using MsgBox;
 using BLL;
 using System.Runtime.CompilerServices;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DataOperate;
 using BLL;
 using Model;
-using DevComponents.AdvTree;
-using AnalysisStandardGcVa;
 using System.Data.SQLite;
 using System.Security.Cryptography;
-using DrariviaCommClass;
 
 namespace BLL
 {

@@ -1,15 +1,10 @@
 using System.Security.Cryptography;
-using DataOperate;
 using Model;
 using System.Windows.Forms;
 using System.Data;
-using JYKEYLib;
 using System.DirectoryServices;
 using System.Data.SqlClient;
 using System.Net.Mail;
-using Spire.Xls;
-using DrariviaCommClass;
-using BSE.Windows.Forms;
 using Microsoft.Win32;
 
 namespace BLL

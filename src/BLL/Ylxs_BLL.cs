@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Model;
-using DataOperate;
 
 namespace BLL
 {

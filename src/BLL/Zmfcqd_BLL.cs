@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using DrariviaCommClass;
-using DataOperate;
-using FileTypeRegInfo;
 using BLL;
 using System.Runtime.CompilerServices;
 namespace BLL

@@ -3,7 +3,6 @@ using Model;
 using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using MsgBox;
 using System.Management;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32;

@@ -2,11 +2,9 @@ using System;
 using DBTools;
 using System.Data;
 using Model;
-using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.ServiceModel;
-using MsgBox;
 
 namespace DAL
 {

@@ -2570,6 +2570,7 @@ namespace DBTools
 
         public static string wodejgtype = "调我的价格";
         public static string Recentlyopenedfiles_welsano = "";
+        public static string Recentlyopenedfiles_jiusyun = "";
 
         public static bool istianxiegffl = false;
         public static bool istianxiecsfl = false;

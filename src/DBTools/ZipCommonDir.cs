@@ -5,7 +5,7 @@ using System.Security;
 using System.IO;
 using System.IO.Compression;
 
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;
 using System.Windows.Forms;

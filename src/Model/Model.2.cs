@@ -21,4 +21,31 @@ namespace Model
         园林,
         修缮
     }
+
+    /// <summary>
+    /// The project-information categories that ProjectInfo holds. No member of them is named anywhere.
+    /// </summary>
+    public enum gclb { }
+    public enum czzt { }
+    public enum dblx { }
+    public enum gcsx { }
+    public enum qdgf { }
+    public enum qdgfdl { }
+    public enum qdgfgt { }
+    public enum qdgfqt { }
+    public enum qdgfsg { }
+    public enum qdgfsl { }
+    public enum sfbczkj { }
+    public enum jsxz { }
+    public enum jkfs { }
+    public enum bhbzfs { }
+    public enum jjfs { }
+    public enum jjfsqt { }
+    public enum jjfsdl { }
+    public enum jjfspw { }
+    public enum jjfsjg { }
+    public enum jjfssl { }
+    public enum jjfsgt { }
+    public enum jjfssh { }
+    public enum gcszd { }
 }

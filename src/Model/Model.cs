@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using column.Component;
 using Newtonsoft.Json;
 namespace Model
 {

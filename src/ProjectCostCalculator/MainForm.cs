@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.Win32;
 using Newtonsoft.Json;
@@ -224,6 +223,10 @@ namespace ProjectCostCalculator
         }
         
         public void setishandler()
+        {
+        }
+
+        public void setshuangjidakai()
         {
         }
         

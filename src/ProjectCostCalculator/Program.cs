@@ -9,7 +9,6 @@ using System.IO;
 using System.Timers;
 using System.Threading;
 using DBTools;
-using DevComponents.DotNetBar;
 using zlib;
 using n;
 

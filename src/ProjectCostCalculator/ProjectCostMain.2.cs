@@ -5,22 +5,13 @@ using System.Windows.Forms;
 using System.Linq;
 
 using System.Data;
-using Model.Sys_Users;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using Model;
-using Business;
-using Model.App;
 using ProjectCostCalculator;
 using System.Net.NetworkInformation;
-using MsgBox;
-using ObroVia.SAP;
-using Common;
-using MicrochenComobox;
 using Microsoft.Win32;
 using WeifenLuo.WinFormsUI.Docking;
-using Spire.Xls;
-using ExtBrain;
 using System.Data.SQLite;
 namespace ProjectCostCalculator
 {

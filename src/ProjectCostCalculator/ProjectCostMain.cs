@@ -1,4 +1,3 @@
-using BSE.Windows.Forms;
 using DBTools;
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Data.SQLite;
 using System.Threading;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using ProjectCostCalculator.Common;
 using MicrochenComobox;
 
 namespace ProjectCostCalculator

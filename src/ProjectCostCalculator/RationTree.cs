@@ -6,7 +6,7 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
-using BLL = ProjectCostCalculator.BLL;
+using BLL;
 
 namespace ProjectCostCalculator {
     /// <summary>

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using BLL = ProjectCostCalculator.BLL;
+using BLL;
 namespace ProjectCostCalculator
 {
     /// <summary>

@@ -7,7 +7,6 @@ using Model;
 using BLL;
 using System.Threading;
 using WeifenLuo.WinFormsUI.Docking;
-using DevComponents.DotNetBar;
 using System.Data.SQLite;
 
 namespace ProjectCostCalculator

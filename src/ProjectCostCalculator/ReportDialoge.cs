@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 using System.Windows.Forms;
 using BLL;
-using BSE.Windows.Forms;
 
-using Spire.Xls;
 namespace ProjectCostCalculator
 {
     public class ReportDialoge : Form

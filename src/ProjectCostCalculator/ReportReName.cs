@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using BLL;
-using BSE.Windows.Forms;
 namespace ProjectCostCalculator
 {
     public class ReportReName : Form

@@ -1,10 +1,6 @@
-using BSE.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using ICSharpCode.SharpZipLib.Zip;
-using MicrochenAttributeGrid;
 using Model;
-using MsgBox;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -22,8 +18,6 @@ using System.ServiceModel.Security;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Touch.ToolTip;
-using TypeReInfo;
 
 namespace ProjectCostCalculator
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Json;
 using BLL;
-using BSE.Windows.Forms;
-using Spire.Xls;
 
 namespace ProjectCostCalculator
 {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ProjectCostCalculator.DAL;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SQLite;
 using ProjectCostCalculator;
-using DevComponents.DotNetBar;
-using ProjectCostCalculator.Model;
+using Model;
 
 namespace ProjectCostCalculator.App_code
 {

@@ -1,8 +1,4 @@
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar;
 using Newtonsoft.Json;
-using ProjectCostCalculator.DAL;
-using ProjectCostCalculator.Model;
 using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;

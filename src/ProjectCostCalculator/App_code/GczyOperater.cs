@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Data.OleDb;
-using ProjectCostCalculator.DAL;
-using ProjectCostCalculator.Model;
-using DevComponents.AdvTree;
 using System.Data.SQLite;
 using System.Data;
-using DevComponents.DotNetBar;
 
 namespace ProjectCostCalculator.App_code
 {

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 using Model;
 using BLL;
-using Common;
 using System.Data.SQLite;
-using TheTreeLib;
 namespace ProjectCostCalculator.App_code
     {
     /// <summary>

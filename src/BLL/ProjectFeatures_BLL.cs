@@ -1,0 +1,10 @@
+namespace BLL
+{
+    public class ProjectFeatures_BLL
+    {
+    }
+
+    public class ListingGuideLines_BLL
+    {
+    }
+}

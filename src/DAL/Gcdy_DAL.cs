@@ -1,0 +1,6 @@
+namespace DAL
+{
+    public class Gcdy_DAL
+    {
+    }
+}

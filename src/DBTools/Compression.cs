@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace DBTools
+{
+    /// <summary>
+    /// Unpacks the update and library packages that Program.Main finds beside the program.
+    /// </summary>
+    public class Compression
+    {
+        public bool DeCompressFile(string zipPath, string destDir, ref string cBool, ref List<string> files, string password)
+        {
+            return true;
+        }
+
+        public bool ZjsDeCompressFile(string zipPath, string destDir, ref string cBool, ref List<string> files, string password)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+
+namespace ProjectCostCalculator
+{
+    partial class CreateProjectGT
+    {
+        private void InitializeComponent()
+        {
+        }
+
+        private void SetAppsettingValue(string key, string value)
+        {
+        }
+
+        private void setGCLB(string Typelb, string lb)
+        {
+        }
+    }
+}

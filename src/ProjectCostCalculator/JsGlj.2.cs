@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace ProjectCostCalculator
+{
+    partial class JsGlj
+    {
+        private void init()
+        {
+        }
+
+        private void A()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace ProjectCostCalculator
+{
+    partial class dogwrite
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
