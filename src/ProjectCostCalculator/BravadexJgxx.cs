@@ -181,8 +181,8 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Every key is reported as handled, so none reach the base form.
-            return true;
+            // No key is named for this form, so every key goes on to the base form.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -255,11 +255,139 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void victor()
         {
+            this.splitContainer1 = new SplitContainer();
+            this.dgv_bravadex_jg = new DataGridView();
+            this.dgv_JzProject = new DataGridView();
+            this.panel1 = new Panel();
+            this.rdb_Cheek = new RadioButton();
+            this.rdb_noCheek = new RadioButton();
+            this.btnOK = new Button();
+            this.btnClose = new Button();
+            this.C_Check = new DataGridViewTextBoxColumn();
+            this.C_Check.Name = "C_Check";
+            this.C_Check.HeaderText = "选择";
+            this.C_GCFL = new DataGridViewTextBoxColumn();
+            this.C_GCFL.Name = "C_GCFL";
+            this.C_GCFL.HeaderText = "工程分类";
+            this.C_GCLX = new DataGridViewTextBoxColumn();
+            this.C_GCLX.Name = "C_GCLX";
+            this.C_GCLX.HeaderText = "工程类型";
+            this.C_GCMC = new DataGridViewTextBoxColumn();
+            this.C_GCMC.Name = "C_GCMC";
+            this.C_GCMC.HeaderText = "工程名称";
+            this.C_JSSJ = new DataGridViewTextBoxColumn();
+            this.C_JSSJ.Name = "C_JSSJ";
+            this.C_JSSJ.HeaderText = "结算时间";
+            this.C_BZ = new DataGridViewTextBoxColumn();
+            this.C_BZ.Name = "C_BZ";
+            this.C_BZ.HeaderText = "备注";
+            this.C_LXSJGL = new DataGridViewTextBoxColumn();
+            this.C_LXSJGL.Name = "C_LXSJGL";
+            this.C_TJD = new DataGridViewTextBoxColumn();
+            this.C_TJD.Name = "C_TJD";
+            this.C_XCQO = new DataGridViewTextBoxColumn();
+            this.C_XCQO.Name = "C_XCQO";
+            this.C_RJTJR = new DataGridViewTextBoxColumn();
+            this.C_RJTJR.Name = "C_RJTJR";
+            this.C_GYXZ = new DataGridViewTextBoxColumn();
+            this.C_GYXZ.Name = "C_GYXZ";
+            this.C_QSTJR = new DataGridViewTextBoxColumn();
+            this.C_QSTJR.Name = "C_QSTJR";
+            this.C_RJTJB = new DataGridViewTextBoxColumn();
+            this.C_RJTJB.Name = "C_RJTJB";
+            this.C_RJTJL = new DataGridViewTextBoxColumn();
+            this.C_RJTJL.Name = "C_RJTJL";
+            this.C_RJTJA = new DataGridViewTextBoxColumn();
+            this.C_RJTJA.Name = "C_RJTJA";
+            this.C_RJTJAA = new DataGridViewTextBoxColumn();
+            this.C_RJTJAA.Name = "C_RJTJAA";
+            this.C_RJTJC = new DataGridViewTextBoxColumn();
+            this.C_RJTJC.Name = "C_RJTJC";
+            this.C_RJTJE = new DataGridViewTextBoxColumn();
+            this.C_RJTJE.Name = "C_RJTJE";
+            this.C_RJTJF = new DataGridViewTextBoxColumn();
+            this.C_RJTJF.Name = "C_RJTJF";
+            this.C_RJTJG = new DataGridViewTextBoxColumn();
+            this.C_RJTJG.Name = "C_RJTJG";
+            this.C_Index = new DataGridViewTextBoxColumn();
+            this.C_Index.Name = "C_Index";
+            this.C_Index.HeaderText = "序号";
+            this.C_CSJSJE = new DataGridViewTextBoxColumn();
+            this.C_CSJSJE.Name = "C_CSJSJE";
+            this.C_Column23 = new DataGridViewTextBoxColumn();
+            this.C_Column23.Name = "C_Column23";
+            this.C_Column24 = new DataGridViewTextBoxColumn();
+            this.C_Column24.Name = "C_Column24";
+            this.C_Column25 = new DataGridViewTextBoxColumn();
+            this.C_Column25.Name = "C_Column25";
+            this.C_Column26 = new DataGridViewTextBoxColumn();
+            this.C_Column26.Name = "C_Column26";
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((ISupportInitialize)this.dgv_bravadex_jg).BeginInit();
+            ((ISupportInitialize)this.dgv_JzProject).BeginInit();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // splitContainer1: dgv_bravadex_jg in Panel1, the project list in Panel2
+            this.dgv_bravadex_jg.Dock = DockStyle.Fill;
+            this.dgv_bravadex_jg.Name = "dgv_bravadex_jg";
+            this.dgv_JzProject.Columns.AddRange(new DataGridViewColumn[] {
+                this.C_Check, this.C_GCFL, this.C_GCLX, this.C_GCMC, this.C_JSSJ, this.C_BZ,
+                this.C_LXSJGL, this.C_TJD, this.C_XCQO, this.C_RJTJR, this.C_GYXZ, this.C_QSTJR,
+                this.C_RJTJB, this.C_RJTJL, this.C_RJTJA, this.C_RJTJAA, this.C_RJTJC, this.C_RJTJE,
+                this.C_RJTJF, this.C_RJTJG, this.C_Index, this.C_CSJSJE, this.C_Column23, this.C_Column24,
+                this.C_Column25, this.C_Column26 });
+            this.dgv_JzProject.Dock = DockStyle.Fill;
+            this.dgv_JzProject.Name = "dgv_JzProject";
+            this.dgv_JzProject.CellClick += new DataGridViewCellEventHandler(this.dgv_JzProject_CellClick);
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Panel1.Controls.Add(this.dgv_bravadex_jg);
+            this.splitContainer1.Panel2.Controls.Add(this.dgv_JzProject);
+            // panel1: select all or none, OK and close
+            this.rdb_Cheek.AutoSize = true;
+            this.rdb_Cheek.Location = new System.Drawing.Point(8, 12);
+            this.rdb_Cheek.Name = "rdb_Cheek";
+            this.rdb_Cheek.Text = "全选";
+            this.rdb_noCheek.AutoSize = true;
+            this.rdb_noCheek.Location = new System.Drawing.Point(80, 12);
+            this.rdb_noCheek.Name = "rdb_noCheek";
+            this.rdb_noCheek.Text = "全不选";
+            this.btnOK.Location = new System.Drawing.Point(180, 8);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Text = "确定";
+            this.btnClose.Location = new System.Drawing.Point(270, 8);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Text = "关闭";
+            this.panel1.Controls.AddRange(new Control[] { this.rdb_Cheek, this.rdb_noCheek, this.btnOK, this.btnClose });
+            this.panel1.Dock = DockStyle.Bottom;
+            this.panel1.Height = 40;
+            this.panel1.Name = "panel1";
+            // BravadexJgxx
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.panel1);
+            this.Name = "BravadexJgxx";
+            this.Text = "价格信息";
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            ((ISupportInitialize)this.dgv_bravadex_jg).EndInit();
+            ((ISupportInitialize)this.dgv_JzProject).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
         }
     }
 }

@@ -361,12 +361,11 @@ namespace ProjectCostCalculator
         #region  方法----------------------------
 
         /// <summary>
-        /// Always returns true, so every command key sent to this window is treated as handled and
-        /// is not passed on to child controls or to the default key handling.
+        /// No key is named for this window, so every key goes on to the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
@@ -4075,10 +4074,21 @@ namespace ProjectCostCalculator
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Name = "ReportDesigner";
+            this.Text = "报表设计";
+            this.Load += new System.EventHandler(this.ReportDesigner_Load);
+            this.ResumeLayout(false);
         }
     }
 }

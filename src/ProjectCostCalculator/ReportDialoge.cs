@@ -81,14 +81,16 @@ namespace ProjectCostCalculator
         /// </summary>
         bool iswch = false;
         /// <summary>
-        /// Returning true marks every command key as handled, so shortcuts, menu accelerators and
-        /// dialog keys such as Tab, Enter and Escape never reach the child controls or the form's
-        /// own key handling.
+        /// Ctrl+Tab is marked as handled; every other key goes on to the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref   Message msg, Keys keyData)
         {
             // 避免CTRL+TAB快捷键冲突  
-            return true;
+            if (keyData == (Keys.Control | Keys.Tab))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         private void treeView_BeforeCollapse(object sender, TreeViewCancelEventArgs e)
         {
@@ -193,10 +195,116 @@ namespace ProjectCostCalculator
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.dataGridView1 = new DataGridView();
+            this.Column1 = new CaltalinColumn();
+            this.Column1.Name = "Column1";
+            this.Column2 = new DataGridViewTextBoxColumn();
+            this.Column2.Name = "Column2";
+            this.Column3 = new DataGridViewTextBoxColumn();
+            this.Column3.Name = "Column3";
+            this.Column4 = new DataGridViewTextBoxColumn();
+            this.Column4.Name = "Column4";
+            this.Column5 = new DataGridViewTextBoxColumn();
+            this.Column5.Name = "Column5";
+            this.Column6 = new CaltalinColumn();
+            this.Column6.Name = "Column6";
+            this.Column7 = new DataGridViewTextBoxColumn();
+            this.Column7.Name = "Column7";
+            this.Column8 = new DataGridViewCheckBoxColumn();
+            this.Column8.Name = "Column8";
+            this.Column9 = new DataGridViewCheckBoxColumn();
+            this.Column9.Name = "Column9";
+            this.Column10 = new DataGridViewTextBoxColumn();
+            this.Column10.Name = "Column10";
+            this.Column11 = new DataGridViewTextBoxColumn();
+            this.Column11.Name = "Column11";
+            this.Column12 = new DataGridViewTextBoxColumn();
+            this.Column12.Name = "Column12";
+            this.Column13 = new DataGridViewTextBoxColumn();
+            this.Column13.Name = "Column13";
+            this.Column14 = new DataGridViewTextBoxColumn();
+            this.Column14.Name = "Column14";
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.toolStripMenuItem2 = new ToolStripMenuItem();
+            this.panel1 = new Panel();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            this.button3 = new Button();
+            this.button4 = new Button();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // contextMenuStrip1
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Text = "菜单1";
+            this.toolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+            this.toolStripMenuItem2.Text = "菜单2";
+            this.toolStripMenuItem2.Click += new EventHandler(this.toolStripMenuItem2_Click);
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] {
+                this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2 });
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            // dataGridView1
+            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
+                this.Column1, this.Column2, this.Column3, this.Column4, this.Column5, this.Column6, this.Column7,
+                this.Column8, this.Column9, this.Column10, this.Column11, this.Column12, this.Column13, this.Column14 });
+            this.dataGridView1.ContextMenuStrip = this.contextMenuStrip1;
+            this.dataGridView1.Dock = DockStyle.Fill;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.CellContentClick += new DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.dataGridView1.CellContentDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellContentDoubleClick);
+            this.dataGridView1.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
+            this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
+            this.dataGridView1.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseClick);
+            this.dataGridView1.CellValueChanged += new DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
+            this.dataGridView1.Click += new EventHandler(this.dataGridView1_Click);
+            this.dataGridView1.ColumnWidthChanged += new DataGridViewColumnEventHandler(this.dataGridView1_ColumnWidthChanged);
+            this.dataGridView1.MouseDown += new MouseEventHandler(this.dataGridView1_MouseDown);
+            // panel1: the buttons
+            this.button1.Location = new System.Drawing.Point(8, 8);
+            this.button1.Name = "button1";
+            this.button1.Text = "按钮1";
+            this.button1.Click += new EventHandler(this.button1_Click);
+            this.button2.Location = new System.Drawing.Point(98, 8);
+            this.button2.Name = "button2";
+            this.button2.Text = "按钮2";
+            this.button2.Click += new EventHandler(this.button2_Click);
+            this.button3.Location = new System.Drawing.Point(188, 8);
+            this.button3.Name = "button3";
+            this.button3.Text = "按钮3";
+            this.button3.Click += new EventHandler(this.button3_Click);
+            this.button4.Location = new System.Drawing.Point(278, 8);
+            this.button4.Name = "button4";
+            this.button4.Text = "按钮4";
+            this.button4.Click += new EventHandler(this.button4_Click);
+            this.panel1.Controls.AddRange(new Control[] { this.button1, this.button2, this.button3, this.button4 });
+            this.panel1.Dock = DockStyle.Bottom;
+            this.panel1.Height = 40;
+            this.panel1.Name = "panel1";
+            // ReportDialoge
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.panel1);
+            this.Name = "ReportDialoge";
+            this.Text = "报表";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }
