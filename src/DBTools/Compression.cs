@@ -9,12 +9,14 @@ namespace DBTools
     {
         public bool DeCompressFile(string zipPath, string destDir, ref string cBool, ref List<string> files, string password)
         {
-            return true;
+            ZipCommonDir zip = new ZipCommonDir();
+            zip.password = password;
+            return zip.unzipDirectory(zipPath, destDir, "", "gb2312", ref cBool, ref files);
         }
 
         public bool ZjsDeCompressFile(string zipPath, string destDir, ref string cBool, ref List<string> files, string password)
         {
-            return true;
+            return DeCompressFile(zipPath, destDir, ref cBool, ref files, password);
         }
     }
 }

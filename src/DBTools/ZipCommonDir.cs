@@ -29,6 +29,10 @@ namespace DBTools
         /// </summary>
         private int finrestCountint;
         private int finCountint;
+        /// <summary>
+        /// Folder that zipMain packs; entry names are taken relative to it.
+        /// </summary>
+        private string zippath;
         public ZipCommonDir()
         {
 
@@ -71,6 +75,7 @@ namespace DBTools
                     finrestCountint = patharray.Length;
                 else
                     finrestCountint = 1;
+                finCountint = finrestCountint;
                 for (int i = 0; i < patharray.Length; i++)
                 {
                     if (patharray[i] is DirectoryInfo)
@@ -99,11 +104,11 @@ namespace DBTools
                     }
                 }
             }
-            else
+            else if (!Directory.Exists(path))
             {
 
-                // Reached when isfile is true or path is not an existing directory. Every entry
-                // here, folder or file, is handed to zipFile with no test of its type.
+                // Reached only when path is not an existing directory, where GetFileSystemInfos
+                // throws; an existing directory with isfile true is walked by the block below.
                 DirectoryInfo father = new DirectoryInfo(path);
                 FileSystemInfo[] patharray;
                 patharray = father.GetFileSystemInfos();
@@ -120,8 +125,7 @@ namespace DBTools
                 }
             }
 
-            // Runs for an existing directory with isfile true. It is a separate if, not part of
-            // the chain above, so it runs after the else block on the same path.
+            // Runs for an existing directory with isfile true.
             if (Directory.Exists(path) && isfile)
             {
 
@@ -131,6 +135,7 @@ namespace DBTools
                     finrestCountint = patharray.Length;
                 else
                     finrestCountint = 1;
+                finCountint = finrestCountint;
                 for (int i = 0; i < patharray.Length; i++)
                 {
 
@@ -161,13 +166,40 @@ namespace DBTools
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void zipFile(string path, ICSharpCode.SharpZipLib.Zip.ZipOutputStream s, string rootDirectory) {
+            byte[] buffer = File.ReadAllBytes(rootDirectory);
+            Crc32 crc = new Crc32();
+            crc.Update(buffer);
+            ZipEntry entry = new ZipEntry(ZipEntry.CleanName(rootDirectory.Substring(zippath.Length)));
+            entry.DateTime = File.GetLastWriteTime(rootDirectory);
+            entry.Size = buffer.Length;
+            entry.Crc = crc.Value;
+            s.PutNextEntry(entry);
+            s.Write(buffer, 0, buffer.Length);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool zipMain(string path, string destFileName, ICSharpCode.SharpZipLib.Zip.ZipOutputStream s, string rootDirectory) {
-            return true;
+            try
+            {
+                zippath = Path.GetFullPath(path).TrimEnd('\\', '/');
+                using (s = new ZipOutputStream(File.Create(destFileName)))
+                {
+                    if (!string.IsNullOrEmpty(password))
+                        s.Password = password;
+                    zipdirectory(zippath, s, false, "");
+                    s.Finish();
+                }
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void zipEmptyDirectory(string path, string rootDirectory, ICSharpCode.SharpZipLib.Zip.ZipOutputStream s, string pre) {
+            s.PutNextEntry(new ZipEntry(ZipEntry.CleanName(rootDirectory.Substring(zippath.Length)) + "/"));
+            foreach (string dir in Directory.GetDirectories(rootDirectory))
+                zipEmptyDirectory(path, dir, s, pre);
         }
 
         /// <summary>
@@ -198,7 +230,35 @@ namespace DBTools
         }
 
         public bool unzipDirectory(string sourceFileName, string destPath, string fileType, string Encoding, ref string falsecode, ref List<string> files) {
-            return true;
+            try
+            {
+                StringCodec codec = StringCodec.FromEncoding(System.Text.Encoding.GetEncoding(Encoding));
+                using (ZipInputStream s = new ZipInputStream(File.OpenRead(sourceFileName), codec))
+                {
+                    if (!string.IsNullOrEmpty(password))
+                        s.Password = password;
+                    ZipEntry entry;
+                    while ((entry = s.GetNextEntry()) != null)
+                    {
+                        string name = Path.Combine(destPath, entry.Name);
+                        if (entry.IsDirectory)
+                        {
+                            Directory.CreateDirectory(name);
+                            continue;
+                        }
+                        Directory.CreateDirectory(Path.GetDirectoryName(name));
+                        using (FileStream fs = File.Create(name))
+                            s.CopyTo(fs);
+                        files.Add(name);
+                    }
+                }
+                return true;
+            }
+            catch (System.Exception ex)
+            {
+                falsecode = ex.Message;
+                return false;
+            }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool unzipDirectoryone(string sourceFileName, string destPath, string fileType, string Encoding, ref string falsecode, ref List<string> files) {
