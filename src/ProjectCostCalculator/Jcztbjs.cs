@@ -173,18 +173,87 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Every key is reported as handled, so none reach the base form.
-            return true;
+            // No key is handled here; every key goes on to the base form.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.tb_path_mdb = new TextBox();
+            this.btn_select_path_mdb = new Button();
+            this.groupBox1 = new GroupBox();
+            this.tb_path_xls = new TextBox();
+            this.btn_SelectGlfbgdm = new Button();
+            this.tb_path_Bqk = new TextBox();
+            this.btn_SelectBqk = new Button();
+            this.tb_YbzldjSelect = new TextBox();
+            this.btn_YbzldjSelect = new Button();
+            this.btn_selectQdcs = new Button();
+            this.btn_OK = new Button();
+            this.btn_Import = new Button();
+            this.btn_Cancel = new Button();
+            this.opf_dlg = new OpenFileDialog();
+            this.opf_Bqk = new OpenFileDialog();
+            this.opf_Glfb = new OpenFileDialog();
+            this.groupBox1.SuspendLayout();
+            this.SuspendLayout();
+            this.tb_path_mdb.Location = new System.Drawing.Point(12, 12);
+            this.tb_path_mdb.Size = new System.Drawing.Size(300, 21);
+            this.btn_select_path_mdb.Location = new System.Drawing.Point(320, 11);
+            this.btn_select_path_mdb.Text = "选择";
+            this.tb_path_xls.Location = new System.Drawing.Point(6, 20);
+            this.tb_path_xls.Size = new System.Drawing.Size(300, 21);
+            this.btn_SelectGlfbgdm.Location = new System.Drawing.Point(314, 19);
+            this.btn_SelectGlfbgdm.Text = "选择";
+            this.tb_path_Bqk.Location = new System.Drawing.Point(6, 50);
+            this.tb_path_Bqk.Size = new System.Drawing.Size(300, 21);
+            this.btn_SelectBqk.Location = new System.Drawing.Point(314, 49);
+            this.btn_SelectBqk.Text = "选择";
+            this.tb_YbzldjSelect.Location = new System.Drawing.Point(6, 80);
+            this.tb_YbzldjSelect.Size = new System.Drawing.Size(300, 21);
+            this.btn_YbzldjSelect.Location = new System.Drawing.Point(314, 79);
+            this.btn_YbzldjSelect.Text = "选择";
+            this.btn_selectQdcs.Location = new System.Drawing.Point(6, 110);
+            this.btn_selectQdcs.Text = "清单措施";
+            this.groupBox1.Controls.Add(this.tb_path_xls);
+            this.groupBox1.Controls.Add(this.btn_SelectGlfbgdm);
+            this.groupBox1.Controls.Add(this.tb_path_Bqk);
+            this.groupBox1.Controls.Add(this.btn_SelectBqk);
+            this.groupBox1.Controls.Add(this.tb_YbzldjSelect);
+            this.groupBox1.Controls.Add(this.btn_YbzldjSelect);
+            this.groupBox1.Controls.Add(this.btn_selectQdcs);
+            this.groupBox1.Location = new System.Drawing.Point(6, 40);
+            this.groupBox1.Size = new System.Drawing.Size(400, 140);
+            this.groupBox1.Text = "其他文件";
+            this.btn_OK.Location = new System.Drawing.Point(90, 190);
+            this.btn_OK.Text = "确定";
+            this.btn_Import.Location = new System.Drawing.Point(170, 190);
+            this.btn_Import.Text = "导入";
+            this.btn_Cancel.Location = new System.Drawing.Point(250, 190);
+            this.btn_Cancel.Text = "取消";
+            this.ClientSize = new System.Drawing.Size(412, 222);
+            this.Controls.Add(this.tb_path_mdb);
+            this.Controls.Add(this.btn_select_path_mdb);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.btn_OK);
+            this.Controls.Add(this.btn_Import);
+            this.Controls.Add(this.btn_Cancel);
+            this.Text = "导入";
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -119,8 +119,8 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Every key is reported as handled, so none reach the base form.
-            return true;
+            // No key is handled here; every key goes on to the base form.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -161,6 +161,46 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.dgv_formula = new DataGridView();
+            this.C_formula_txd = new DataGridViewTextBoxColumn();
+            this.C_formula_className = new DataGridViewTextBoxColumn();
+            this.C_formula_methodName = new DataGridViewTextBoxColumn();
+            this.C_formula_bdmc = new DataGridViewTextBoxColumn();
+            this.tb_jsgs = new TextBox();
+            this.btn_addRow = new Button();
+            ((ISupportInitialize)this.dgv_formula).BeginInit();
+            this.SuspendLayout();
+            this.C_formula_txd.DataPropertyName = "txd";
+            this.C_formula_txd.HeaderText = "代号";
+            this.C_formula_txd.Name = "C_formula_txd";
+            this.C_formula_className.DataPropertyName = "className";
+            this.C_formula_className.HeaderText = "类名";
+            this.C_formula_className.Name = "C_formula_className";
+            this.C_formula_methodName.DataPropertyName = "methodName";
+            this.C_formula_methodName.HeaderText = "方法名";
+            this.C_formula_methodName.Name = "C_formula_methodName";
+            this.C_formula_bdmc.DataPropertyName = "bdmc";
+            this.C_formula_bdmc.HeaderText = "表达名称";
+            this.C_formula_bdmc.Name = "C_formula_bdmc";
+            this.dgv_formula.Columns.AddRange(new DataGridViewColumn[] { this.C_formula_txd, this.C_formula_className, this.C_formula_methodName, this.C_formula_bdmc });
+            this.dgv_formula.Dock = DockStyle.Fill;
+            this.dgv_formula.Name = "dgv_formula";
+            this.dgv_formula.CellEndEdit += new DataGridViewCellEventHandler(this.dgv_formula_CellEndEdit);
+            this.dgv_formula.CellClick += new DataGridViewCellEventHandler(this.dgv_formula_CellClick);
+            this.tb_jsgs.Dock = DockStyle.Top;
+            this.tb_jsgs.Name = "tb_jsgs";
+            this.btn_addRow.Dock = DockStyle.Bottom;
+            this.btn_addRow.Name = "btn_addRow";
+            this.btn_addRow.Text = "添加行";
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Controls.Add(this.dgv_formula);
+            this.Controls.Add(this.tb_jsgs);
+            this.Controls.Add(this.btn_addRow);
+            this.Name = "Jsgsck";
+            this.Text = "计算公式查看";
+            ((ISupportInitialize)this.dgv_formula).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

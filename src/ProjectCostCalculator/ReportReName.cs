@@ -85,13 +85,16 @@ namespace ProjectCostCalculator
         {
         }
         /// <summary>
-        /// Returning true swallows every command key, so Tab, Enter, Escape and shortcut keys do
-        /// not reach the grid or the form's buttons.
+        /// Only Ctrl+Tab is swallowed; every other key goes on to the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref   Message msg, Keys keyData)
         {
             // 避免CTRL+TAB快捷键冲突  
-            return true;
+            if (keyData == (Keys.Control | Keys.Tab))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -147,6 +150,58 @@ namespace ProjectCostCalculator
 
         private void InitializeComponent()
         {
+            this.components = new Container();
+            this.dataGridView1 = new DataGridView();
+            this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.toolStripMenuItem2 = new ToolStripMenuItem();
+            this.toolStripSeparator2 = new ToolStripSeparator();
+            this.toolStripMenuItem3 = new ToolStripMenuItem();
+            this.panel1 = new Panel();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            ((ISupportInitialize)this.dataGridView1).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            this.toolStripMenuItem1.Text = "菜单一";
+            this.toolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem2.Text = "菜单二";
+            this.toolStripMenuItem2.Click += new EventHandler(this.toolStripMenuItem2_Click);
+            this.toolStripMenuItem3.Text = "菜单三";
+            this.toolStripMenuItem3.Click += new EventHandler(this.toolStripMenuItem3_Click);
+            this.contextMenuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripSeparator1, this.toolStripMenuItem2, this.toolStripSeparator2, this.toolStripMenuItem3 });
+            this.dataGridView1.ContextMenuStrip = this.contextMenuStrip1;
+            this.dataGridView1.Dock = DockStyle.Fill;
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.CellValueChanged += new DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
+            this.dataGridView1.CellContentClick += new DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
+            this.dataGridView1.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.KeyDown += new KeyEventHandler(this.dataGridView1_KeyDown);
+            this.dataGridView1.ColumnWidthChanged += new DataGridViewColumnEventHandler(this.dataGridView1_ColumnWidthChanged);
+            this.dataGridView1.MouseClick += new MouseEventHandler(this.dataGridView1_MouseClick);
+            this.dataGridView1.MouseDown += new MouseEventHandler(this.dataGridView1_MouseDown);
+            this.button1.Location = new Point(200, 8);
+            this.button1.Text = "确定";
+            this.button1.Click += new EventHandler(this.button1_Click);
+            this.button2.Location = new Point(290, 8);
+            this.button2.Text = "取消";
+            this.button2.Click += new EventHandler(this.button2_Click);
+            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.button2);
+            this.panel1.Dock = DockStyle.Bottom;
+            this.panel1.Size = new Size(500, 40);
+            this.ClientSize = new Size(500, 400);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.panel1);
+            this.Name = "ReportReName";
+            this.Text = "报表重命名";
+            ((ISupportInitialize)this.dataGridView1).EndInit();
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

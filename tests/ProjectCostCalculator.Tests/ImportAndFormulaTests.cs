@@ -1,0 +1,82 @@
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ProjectCostCalculator.Tests
+{
+    public class ImportAndFormulaTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[column].Value.ToString()).ToArray();
+        }
+
+        static DataTable Table(string column, params string[] values)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add(column);
+            foreach (string v in values)
+            {
+                dt.Rows.Add(v);
+            }
+            return dt;
+        }
+
+        [Fact]
+        public void JsgsckDropsRowsWithoutBdmcOnlyWhenTheFormulaHasContent()
+        {
+            Jsgsck form = new Jsgsck(null, Table("bdmc", "a", "", "b"), "a+b", "bm", null, null, "a;b");
+            Assert.Equal(new[] { "a", "b" }, Column(Field<DataGridView>(form, "dgv_formula"), "C_formula_bdmc"));
+            Assert.Equal("a+b", Field<TextBox>(form, "tb_jsgs").Text);
+            form = new Jsgsck(null, Table("bdmc", "a", "", "b"), "", "bm", null, null, "");
+            Assert.Equal(new[] { "a", "", "b" }, Column(Field<DataGridView>(form, "dgv_formula"), "C_formula_bdmc"));
+        }
+
+        [Fact]
+        public void JcztbjsDropsOrHidesGroupAndCancelRemovesTheTemporaryFolder()
+        {
+            Jcztbjs hidden = new Jcztbjs(1);
+            Assert.Contains(Field<GroupBox>(hidden, "groupBox1"), hidden.Controls.Cast<Control>());
+            Assert.False(Field<GroupBox>(hidden, "groupBox1").Visible);
+            string dir = Path.Combine(Path.GetTempPath(), "jcztbjs_" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "a.mdb"), "x");
+            progcost.wjjdz = dir;
+            Jcztbjs form = new Jcztbjs(0);
+            Assert.DoesNotContain(Field<GroupBox>(form, "groupBox1"), form.Controls.Cast<Control>());
+            form.Show();
+            Field<Button>(form, "btn_Cancel").PerformClick();
+            progcost.wjjdz = null;
+            Assert.False(Directory.Exists(dir));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ReportReNameShowsTheCallersRowsWithAnEditableFirstColumn()
+        {
+            ReportReName form = new ReportReName(Table("名称", "表一", "表二"), 1, true);
+            DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+            Assert.Equal(new[] { "表一", "表二" }, Column(grid, "名称"));
+            Assert.False(grid.Columns[0].ReadOnly);
+            Assert.Equal(Color.WhiteSmoke, grid.Columns[0].DefaultCellStyle.BackColor);
+        }
+
+        [Fact]
+        public void ReportReNameSwallowsOnlyCtrlTab()
+        {
+            ReportReName form = new ReportReName(Table("名称"), 1, true);
+            MethodInfo key = typeof(ReportReName).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.True((bool)key.Invoke(form, new object[] { new Message(), Keys.Control | Keys.Tab }));
+            Assert.False((bool)key.Invoke(form, new object[] { new Message(), Keys.A }));
+        }
+    }
+}
