@@ -130,8 +130,10 @@ namespace ProjectCostCalculator
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Returning true swallows every command key, not only Up and Down.
-            return true;
+            // Only Up and Down are swallowed; every other key goes on to the base form.
+            if (keyData == Keys.Up || keyData == Keys.Down)
+                return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     	#endregion
 

@@ -1,3 +1,5 @@
+using System.Configuration;
+
 namespace ProjectCostCalculator
 {
     /// <summary>
@@ -9,7 +11,21 @@ namespace ProjectCostCalculator
 
         public string GetAppsettingValue(string key)
         {
-            return null;
+            return ConfigurationManager.AppSettings[key];
+        }
+
+        /// <summary>
+        /// 写入配置文件值（程序的appSettings，不存在则添加）
+        /// </summary>
+        public void SetAppsettingValue(string key, string value)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            if (config.AppSettings.Settings[key] == null)
+                config.AppSettings.Settings.Add(key, value);
+            else
+                config.AppSettings.Settings[key].Value = value;
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
         }
     }
 }

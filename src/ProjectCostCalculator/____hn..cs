@@ -133,9 +133,10 @@ namespace ProjectCostCalculator
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Returning true for every key marks all command keys as handled, so none of them
-            // reach the base form or the grid, not just Up and Down.
-            return true;
+            // Only Up and Down are swallowed; every other key goes on to the base form.
+            if (keyData == Keys.Up || keyData == Keys.Down)
+                return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     	#endregion
 

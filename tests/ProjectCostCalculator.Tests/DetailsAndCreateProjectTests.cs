@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ProjectCostCalculator.Tests
+{
+    public class DetailsAndCreateProjectTests
+    {
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        [Fact]
+        public void DetailsCellHeaderGroupsTheHeaderAndCloseCloses()
+        {
+            Details form = new Details(new List<string>(), "电缆", 1m, new DataSet());
+            form.Show();
+            DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+            int height = grid.ColumnHeadersHeight;
+            form.CellHeader(grid, 0);
+            var groups = Field<Dictionary<DataGridView, SortedDictionary<int, Details.HeaderGroup>>>(form, "headerGroups")[grid];
+            Assert.Equal("编号0-0 名称2-3 规格4-4 单位5-5 数量6-6 定额价7-7 市场价8-8 定额价合计9-10 市场价合计11-12 "
+                + "单位13-13 数量14-14 市场价15-15 市场价合计16-16 合计17-17 标签名18-28",
+                string.Join(" ", groups.Values.Select(g => g.Title + g.FromCol + "-" + g.ToCol)));
+            Assert.Equal(2 * height, grid.ColumnHeadersHeight);
+            Assert.Equal(Color.FromArgb(158, 199, 255), grid.ColumnHeadersDefaultCellStyle.BackColor);
+
+            Bitmap bmp = new Bitmap(grid.Width, grid.Height);
+            grid.DrawToBitmap(bmp, new Rectangle(Point.Empty, grid.Size));
+            Rectangle col3 = grid.GetCellDisplayRectangle(3, -1, false);
+            Assert.Equal(Color.FromArgb(158, 199, 255).ToArgb(), bmp.GetPixel(col3.X, col3.Y + 2).ToArgb());
+
+            Field<Button>(form, "close").PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void CreateProjectFormsStoreRevisionLockTreeFieldsAndLetKeysThrough()
+        {
+            Check(new CreateProjectGT("1", "单项", "p", "湖南", "长沙", null, "单位"), new CreateProjectGT("1", "单项", "p", true, "单位"), "2019");
+            Check(new CreateProjectYJ("1", "单项", "p", "湖南", "长沙", null, "单位"), new CreateProjectYJ("1", "单项", "p", true, "单位"), "2016");
+            Check(new CreateProjectNHSG("1", "单项", "p", "湖南", "长沙", null, "单位"), new CreateProjectNHSG("1", "单项", "p", true, "单位"), "2016");
+            Assert.Equal(5, CreateProjectNHSG.GetLength("工程A"));
+        }
+
+        static void Check(Form form, Form tree, string rvision)
+        {
+            // Mono's ConfigurationManager.RefreshSection does nothing, so the saved file is read afresh.
+            Assert.Equal(rvision, ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["RVISION"].Value);
+            Assert.Equal("湖南", Field<ComboBox>(form, "comboBox1").Text);
+            Assert.Equal("长沙", Field<ComboBox>(form, "comboBox2").Text);
+            foreach (string name in new[] { "textBox2", "radioButton1", "radioButton2" })
+                Assert.False(Field<Control>(tree, name).Enabled);
+            form.Show();
+            TextBox box = Field<TextBox>(form, "textBox2");
+            Message a = Message.Create(box.Handle, 0x100, (IntPtr)Keys.A, IntPtr.Zero);
+            Message up = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Up, IntPtr.Zero);
+            Assert.False(box.PreProcessMessage(ref a));
+            Assert.True(box.PreProcessMessage(ref up));
+            form.Close();
+            tree.Dispose();
+        }
+    }
+}
