@@ -11,7 +11,9 @@ namespace ProjectCostCalculator
 
         public string GetAppsettingValue(string key)
         {
-            return ConfigurationManager.AppSettings[key];
+            // Read from the saved file: Mono's RefreshSection does not reload ConfigurationManager.AppSettings.
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return setting == null ? null : setting.Value;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -52,8 +51,7 @@ namespace ProjectCostCalculator.Tests
 
         static void Check(Form form, Form tree, string rvision)
         {
-            // Mono's ConfigurationManager.RefreshSection does nothing, so the saved file is read afresh.
-            Assert.Equal(rvision, ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["RVISION"].Value);
+            Assert.Equal(rvision, Robustproj.Instance.GetAppsettingValue("RVISION"));
             Assert.Equal("湖南", Field<ComboBox>(form, "comboBox1").Text);
             Assert.Equal("长沙", Field<ComboBox>(form, "comboBox2").Text);
             foreach (string name in new[] { "textBox2", "radioButton1", "radioButton2" })
