@@ -44,8 +44,9 @@ namespace ProjectCostCalculator
         /// <returns></returns>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // Returning true swallows every command key, not only Alt and F10.
-            return true;
+            if (keyData == (Keys.Menu | Keys.Alt) || keyData == Keys.F10)
+                return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>

@@ -167,8 +167,7 @@ namespace ProjectCostCalculator
         }
 
         /// <summary>
-        /// Every key combination is reported as handled, so no command key reaches the base form or
-        /// its controls; only Ctrl+D does any work.
+        /// Ctrl+D is handled here; every other key goes on to the base form and its controls.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -182,7 +181,7 @@ namespace ProjectCostCalculator
             }
             else
             {
-                result = true;
+                result = base.ProcessCmdKey(ref msg, keyData);
             }
             return result;
         }
@@ -348,11 +347,95 @@ namespace ProjectCostCalculator
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
+            this.components = new Container();
+            this.panel1 = new Panel();
+            this.panel2 = new Panel();
+            this.btn_Add = new Button();
+            this.btn_Copy = new Button();
+            this.btn_Delete = new Button();
+            this.btn_Sort = new Button();
+            this.btn_Query = new Button();
+            this.dgv_mortar = new DataGridView();
+            this.cms_insert = new ContextMenuStrip(this.components);
+            this.mi_copy = new ToolStripMenuItem("复制");
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.mi_paste = new ToolStripMenuItem("粘贴");
+            this.toolStripSeparator2 = new ToolStripSeparator();
+            this.新建ToolStripMenuItem = new ToolStripMenuItem("新建");
+            this.cms_insert.Items.AddRange(new ToolStripItem[] { this.mi_copy, this.toolStripSeparator1, this.mi_paste, this.toolStripSeparator2, this.新建ToolStripMenuItem });
+            this.Column4 = new DataGridViewCheckBoxColumn();
+            this.Column4.HeaderText = "选择";
+            this.mours1 = new DataGridViewTextBoxColumn();
+            this.mours1.HeaderText = "名称";
+            this.mours2 = new DataGridViewTextBoxColumn();
+            this.mours3 = new DataGridViewTextBoxColumn();
+            this.mours4 = new DataGridViewTextBoxColumn();
+            this.mours5 = new DataGridViewTextBoxColumn();
+            this.mours6 = new DataGridViewTextBoxColumn();
+            this.mours7 = new DataGridViewTextBoxColumn();
+            this.mours8 = new DataGridViewComboBoxColumn();
+            this.mours9 = new DataGridViewTextBoxColumn();
+            this.mours10 = new DataGridViewTextBoxColumn();
+            this.mours11 = new DataGridViewTextBoxColumn();
+            this.mours12 = new DataGridViewTextBoxColumn();
+            this.mours13 = new DataGridViewTextBoxColumn();
+            this.mours14 = new DataGridViewTextBoxColumn();
+            this.mours15 = new DataGridViewTextBoxColumn();
+            this.mours16 = new DataGridViewTextBoxColumn();
+            this.mours17 = new DataGridViewTextBoxColumn();
+            this.mours18 = new DataGridViewTextBoxColumn();
+            this.mours19 = new DataGridViewTextBoxColumn();
+            this.mours20 = new DataGridViewTextBoxColumn();
+            this.mours21 = new DataGridViewTextBoxColumn();
+            this.mours22 = new DataGridViewTextBoxColumn();
+            this.mours23 = new DataGridViewTextBoxColumn();
+            this.dgv_mortar.ColumnAdded += new DataGridViewColumnEventHandler(this.dgv_mortar_ColumnAdded);
+            this.dgv_mortar.Columns.AddRange(new DataGridViewColumn[] {
+                this.Column4, this.mours1, this.mours2, this.mours3, this.mours4, this.mours5, this.mours6,
+                this.mours7, this.mours8, this.mours9, this.mours10, this.mours11, this.mours12, this.mours13,
+                this.mours14, this.mours15, this.mours16, this.mours17, this.mours18, this.mours19,
+                this.mours20, this.mours21, this.mours22, this.mours23 });
+            this.dgv_mortar.ContextMenuStrip = this.cms_insert;
+            this.dgv_mortar.Dock = DockStyle.Fill;
+            this.dgv_mortar.CellValueChanged += new DataGridViewCellEventHandler(this.dgv_mortar_CellValueChanged);
+            this.dgv_mortar.CellEndEdit += new DataGridViewCellEventHandler(this.dgv_mortar_CellEndEdit);
+            this.dgv_mortar.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_mortar_CellDoubleClick);
+            this.dgv_mortar.CurrentCellDirtyStateChanged += new EventHandler(this.dgv_mortar_CurrentCellDirtyStateChanged);
+            this.dgv_mortar.SelectionChanged += new EventHandler(this.dgv_mortar_SelectionChanged);
+            this.dgv_mortar.KeyDown += new KeyEventHandler(this.dgv_mortar_KeyDown);
+            this.dgv_mortar.MouseDown += new MouseEventHandler(this.dgv_mortar_MouseDown);
+            this.dgv_mortar.MouseUp += new MouseEventHandler(this.dgv_mortar_MouseUp);
+            this.btn_Add.Text = "新增";
+            this.btn_Add.Location = new System.Drawing.Point(10, 8);
+            this.btn_Copy.Text = "复制";
+            this.btn_Copy.Location = new System.Drawing.Point(95, 8);
+            this.btn_Delete.Text = "删除";
+            this.btn_Delete.Location = new System.Drawing.Point(180, 8);
+            this.btn_Sort.Text = "排序";
+            this.btn_Sort.Location = new System.Drawing.Point(265, 8);
+            this.btn_Sort.Click += new EventHandler(this.btn_Sort_Click);
+            this.btn_Query.Text = "查询";
+            this.btn_Query.Location = new System.Drawing.Point(350, 8);
+            this.btn_Query.Click += new EventHandler(this.btn_Query_Click);
+            this.panel1.Controls.AddRange(new Control[] { this.btn_Add, this.btn_Copy, this.btn_Delete, this.btn_Sort, this.btn_Query });
+            this.panel1.Dock = DockStyle.Top;
+            this.panel1.Height = 40;
+            this.panel2.Controls.Add(this.dgv_mortar);
+            this.panel2.Dock = DockStyle.Fill;
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.Text = "砂浆定额";
         }
     }
 }
