@@ -6,16 +6,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ProjectCostCalculator.Tests.Private;
 
 namespace ProjectCostCalculator.Tests
 {
     public class DetailsAndCreateProjectTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
         [Fact]
         public void DetailsCellHeaderGroupsTheHeaderAndCloseCloses()
         {

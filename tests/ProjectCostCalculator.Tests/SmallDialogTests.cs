@@ -2,16 +2,12 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ProjectCostCalculator.Tests.Private;
 
 namespace ProjectCostCalculator.Tests
 {
     public class SmallDialogTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static bool CmdKey(Form form, Keys keys)
         {
             object[] args = { Message.Create(form.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), keys };
