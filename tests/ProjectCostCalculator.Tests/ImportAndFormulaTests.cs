@@ -35,6 +35,9 @@ namespace ProjectCostCalculator.Tests
             Assert.Equal("a+b", Field<TextBox>(form, "tb_jsgs").Text);
             form = new Jsgsck(null, Table("bdmc", "a", "", "b"), "", "bm", null, null, "");
             Assert.Equal(new[] { "a", "", "b" }, Column(Field<DataGridView>(form, "dgv_formula"), "C_formula_bdmc"));
+            form.Show();
+            form.Close();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
@@ -64,6 +67,9 @@ namespace ProjectCostCalculator.Tests
             Assert.Equal(new[] { "表一", "表二" }, Column(grid, "名称"));
             Assert.False(grid.Columns[0].ReadOnly);
             Assert.Equal(Color.WhiteSmoke, grid.Columns[0].DefaultCellStyle.BackColor);
+            form.Show();
+            form.Close();
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
