@@ -66,8 +66,8 @@ namespace ProjectCostCalculator
         /// </summary>  
         public CreateProjectNHSG(string gc, string dxgc, string xmPath, string province, string city, CreateProgram CreateProgram, string dwgcmc)
         {
-            // Any exception here is shown in a message box and swallowed, so the caller can get a
-            // partly initialised form.
+            // Any exception here is shown in a message box and thrown on, so the caller never
+            // gets a partly initialised form.
             try
             {
                 InitializeComponent();
@@ -86,6 +86,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("(打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
         /// <summary>
@@ -113,6 +114,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("（打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
 

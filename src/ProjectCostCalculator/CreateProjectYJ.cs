@@ -65,8 +65,8 @@ namespace ProjectCostCalculator
         /// </summary>  
         public CreateProjectYJ(string gc, string dxgc, string xmPath, string province, string city, CreateProgram CreateProgram, string dwgcmc)
         {
-            // Exceptions are shown and swallowed, so a failed constructor still returns a form
-            // that may be half built.
+            // Exceptions are shown and thrown on, so a failed constructor returns no half-built
+            // form.
             try
             {
                 InitializeComponent();
@@ -85,6 +85,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("(打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
         /// <summary>
@@ -111,6 +112,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("（打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
 

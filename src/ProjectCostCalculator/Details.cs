@@ -146,9 +146,9 @@ namespace ProjectCostCalculator
                 cellBounds.Y + 1, cellBounds.Width - 4,
                 cellBounds.Height - 4);
 
-                // A new SolidBrush is created on every paint and never disposed.
-                graphics.FillRectangle(new SolidBrush(cellStyle.BackColor),
-                newRect);
+                using (SolidBrush brush = new SolidBrush(cellStyle.BackColor))
+                    graphics.FillRectangle(brush,
+                    newRect);
             }
         }
 
@@ -315,6 +315,10 @@ namespace ProjectCostCalculator
                         drs[i]["ID"] = Convert.ToDecimal(drs[i]["ID"]) - 0.0000001M + int.Parse(drs[i]["ZJJBHZZH"].ToString()) * 0.00000001M;
                     }
                     DataRow[] drss = _dt.Select("PRO_CODE = " + _dt.Rows[rowIndex]["PRO_CODE"].ToString() + " and PROJECT_CLASS = '" + _dt.Rows[rowIndex]["PROJECT_CLASS"].ToString() + "' and GJC = '1'");
+                    // The edited row may be among those deleted below, so its keys are read first.
+                    DataRow edited = _dt.Rows[rowIndex];
+                    string proCode = edited["PRO_CODE"].ToString();
+                    string projectClass = edited["PROJECT_CLASS"].ToString();
                     if (drss != null && drss.Length > 0)
                     {
                         for (int i = 0; i < drss.Length; i++)
@@ -332,7 +336,7 @@ namespace ProjectCostCalculator
                                 _dt.Rows[indexRow].Delete();
                             }
                         }
-                        DataRow[] drss1 = _dt.Select("PRO_CODE = " + _dt.Rows[rowIndex]["PRO_CODE"].ToString() + " and PROJECT_CLASS = '" + _dt.Rows[rowIndex]["PROJECT_CLASS"].ToString() + "'");
+                        DataRow[] drss1 = _dt.Select("PRO_CODE = " + proCode + " and PROJECT_CLASS = '" + projectClass + "'");
                         if (drss1 != null && drss1.Length > 0)
                         {
                             for (int i = 0; i < drss1.Length; i++)
@@ -344,6 +348,8 @@ namespace ProjectCostCalculator
                                 drss1[i]["XIAOJI"] = decimal.Parse(drss1[i]["SHULIANG"].ToString()) * decimal.Parse(drss1[i]["UNIT_PRICE"].ToString());
                                 drss1[i]["SHICHANG_XIAOJI"] = decimal.Parse(drss1[i]["SHULIANG"].ToString()) * decimal.Parse(drss1[i]["SHICHANG_DJ"].ToString());
                             }
+                            // The edited row was deleted or has moved up; go on with where it or its item now stands.
+                            rowIndex = _dt.Rows.IndexOf(edited.RowState == DataRowState.Deleted || edited.RowState == DataRowState.Detached ? drss1[0] : edited);
                         }
                     }
                 }
@@ -372,11 +378,11 @@ namespace ProjectCostCalculator
                             break;
                         case 8:  //2#人材机单价
                             decimal shuliang3 = decimal.Parse(_dt.Rows[rowIndex][6].ToString());
-                            // Column 8 is only recomputed when it is non-null. An empty price or
-                            // empty total sets the total to 0 instead of parsing.
+                            // Column 8 is only recomputed when it is non-null. An empty price
+                            // sets the total to 0 instead of parsing.
                             if (_dt.Rows[rowIndex][8] != DBNull.Value )
                             {
-                                if (_dt.Rows[rowIndex][8].ToString() != "" && _dt.Rows[rowIndex][9].ToString() != "")
+                                if (_dt.Rows[rowIndex][8].ToString() != "")
                                 {
                                     decimal price3 = decimal.Parse(_dt.Rows[rowIndex][8].ToString());
                                     _dt.Rows[rowIndex][9] = Math.Round(shuliang3 * price3, 2);

@@ -91,9 +91,7 @@ namespace ProjectCostCalculator
         private void btn_select_path_mdb_Click(object sender, EventArgs e)
         {
             this.opf_dlg.Multiselect = false;
-            // The dialog only opens while FileNames is empty, so once a file has been picked this
-            // dialog instance does not open again.
-            if (this.opf_dlg.FileNames.Length <= 0 && this.opf_dlg.ShowDialog() == DialogResult.OK && this.opf_dlg.FileName != "")
+            if (this.opf_dlg.ShowDialog() == DialogResult.OK && this.opf_dlg.FileName != "")
             {
                 string text = Path.GetFullPath(this.opf_dlg.FileName);
                 if (this._type == 1)
@@ -115,7 +113,7 @@ namespace ProjectCostCalculator
             this.opf_dlg.Multiselect = false;
             // This sets Multiselect on opf_dlg, not on opf_Bqk, which is the dialog actually
             // shown.
-            if (this.opf_Bqk.FileNames.Length <= 0 && this.opf_Bqk.ShowDialog() == DialogResult.OK && this.opf_Bqk.FileName != "")
+            if (this.opf_Bqk.ShowDialog() == DialogResult.OK && this.opf_Bqk.FileName != "")
             {
                 this.tb_path_Bqk.Text = this.opf_Bqk.FileName;
             }
@@ -125,7 +123,7 @@ namespace ProjectCostCalculator
         private void btn_YbzldjSelect_Click(object sender, EventArgs e)
         {
             this.opf_Glfb.Multiselect = false;
-            if (this.opf_Glfb.FileNames.Length <= 0 && this.opf_Glfb.ShowDialog() == DialogResult.OK && this.opf_Glfb.FileName != "")
+            if (this.opf_Glfb.ShowDialog() == DialogResult.OK && this.opf_Glfb.FileName != "")
             {
                 this.tb_YbzldjSelect.Text = this.opf_Glfb.FileName;
             }
@@ -135,7 +133,7 @@ namespace ProjectCostCalculator
         private void btn_SelectGlfbgdm_Click(object sender, EventArgs e)
         {
             this.opf_Bqk.Multiselect = false;
-            if (this.opf_Bqk.FileNames.Length <= 0 && this.opf_Bqk.ShowDialog() == DialogResult.OK && this.opf_Bqk.FileName != "")
+            if (this.opf_Bqk.ShowDialog() == DialogResult.OK && this.opf_Bqk.FileName != "")
             {
                 string text = Path.GetFullPath(this.opf_Bqk.FileName);
                 this.tb_path_xls.Text = text;

@@ -69,7 +69,7 @@ namespace ProjectCostCalculator
         public CreateProjectGT(string gc, string dxgc, string xmPath, string province, string city, CreateProgram CreateProgram, string dwgcmc)
         {
             // Any exception here, including one from InitializeComponent, is shown in a message
-            // box and swallowed, so the caller still gets a form that may be half built.
+            // box and thrown on, so the caller never gets a half-built form.
             try
             {
                 InitializeComponent();
@@ -88,6 +88,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("(打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
         /// <summary>
@@ -116,6 +117,7 @@ namespace ProjectCostCalculator
             catch (Exception exp)
             {
                 MessageBox.Show("（打开工程时发生的异常：" + exp.Message + ")");
+                throw;
             }
         }
 

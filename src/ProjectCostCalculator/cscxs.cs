@@ -60,6 +60,7 @@ namespace ProjectCostCalculator
             try
             {
                 this.InitializeComponent();
+                this.dgView = dgv;
                 this.CONNSTR_GC = connStr_gc;
                 this.CONNSTR_DE = connStr_de;
             }

@@ -197,8 +197,8 @@ namespace ProjectCostCalculator
                 bool flag = Convert.ToBoolean(this.dgv_mortar.Rows[i].Cells[0].EditedFormattedValue);
                 if (flag)
                 {
-                    // A checked row with a null column 1 value throws here.
-                    string text = this.dgv_mortar.Rows[i].Cells[1].Value.ToString();
+                    // A checked row with a null column 1 value reads as an empty name.
+                    string text = Convert.ToString(this.dgv_mortar.Rows[i].Cells[1].Value);
                     if (text == "新建项")
                     {
                         this.dgv_mortar.Rows.Remove(this.dgv_mortar.Rows[i]);

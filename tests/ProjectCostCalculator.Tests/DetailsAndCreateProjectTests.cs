@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ProjectCostCalculator.Tests.Private;
@@ -33,6 +34,43 @@ namespace ProjectCostCalculator.Tests
 
             Field<Button>(form, "close").PerformClick();
             Assert.True(form.IsDisposed);
+        }
+
+        static DataTable Priced(params object[][] rows)
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("PRO_CODE", typeof(int));
+            foreach (string name in new[] { "PROJECT_CLASS", "GJC", "WJ", "C4", "C5", "SHULIANG", "UNIT_PRICE", "SHICHANG_DJ", "SHICHANG_XIAOJI", "C10", "XIAOJI" })
+                dt.Columns.Add(name, name.Length > 3 && name != "PROJECT_CLASS" ? typeof(decimal) : typeof(string));
+            foreach (object[] row in rows)
+                dt.Rows.Add(row);
+            dt.AcceptChanges();
+            return dt;
+        }
+
+        [Fact]
+        public void EditedPricesGiveQuantityTimesPriceAndUndoingAnAdjustmentKeepsTheItem()
+        {
+            Details form = new Details(new List<string>(), "电缆", 1m, new DataSet());
+            MethodInfo update = typeof(Details).GetMethod("GetUpdateData", BindingFlags.NonPublic | BindingFlags.Instance);
+            DataTable dt = Priced(new object[] { 1, "2", "0", "2", null, null, 2m, 5m, 3m, null, null, null });
+            update.Invoke(form, new object[] { 8, 0, dt, null, "", false });
+            Assert.Equal(6m, dt.Rows[0]["SHICHANG_XIAOJI"]);
+
+            // The adjusted row (GJC 1) of item 5 is deleted, and the original row takes the edit.
+            dt = Priced(new object[] { 5, "2", "0", "4", null, null, 2m, 5m, 3m, null, null, null },
+                        new object[] { 5, "2", "1", "4", null, null, 9m, 5m, 3m, null, null, null });
+            DataTable tiaojia = new DataTable();
+            tiaojia.Columns.Add("ID", typeof(decimal));
+            tiaojia.Columns.Add("PROJECT_CLASS");
+            tiaojia.Columns.Add("ZJJBHZZH");
+            tiaojia.Rows.Add(5m, "2", "3");
+            object[] args = { 6, 1, dt, tiaojia, "", false };
+            update.Invoke(form, args);
+            Assert.Equal(0, args[1]);
+            Assert.Equal(DataRowState.Deleted, dt.Rows[1].RowState);
+            Assert.Equal(new object[] { 4m, 20m, 12m }, new[] { dt.Rows[0]["SHULIANG"], dt.Rows[0]["XIAOJI"], dt.Rows[0]["SHICHANG_XIAOJI"] });
+            form.Dispose();
         }
 
         [Fact]

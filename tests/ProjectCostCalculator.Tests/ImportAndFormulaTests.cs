@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -57,6 +58,31 @@ namespace ProjectCostCalculator.Tests
             progcost.wjjdz = null;
             Assert.False(Directory.Exists(dir));
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void JcztbjsPickersOpenAgainAfterAFileWasChosen()
+        {
+            using (Jcztbjs form = new Jcztbjs(2))
+            {
+                form.Show();
+                // The list file picked first (opf_Bqk) must not stop the fee table picker, which shares it.
+                foreach (var pick in new[] { Tuple.Create("opf_dlg", "btn_select_path_mdb"), Tuple.Create("opf_Bqk", "btn_SelectGlfbgdm") })
+                {
+                    Field<OpenFileDialog>(form, pick.Item1).FileName = "清单.mdb";
+                    bool opened = false;
+                    Timer timer = new Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms)
+                            if (f != form) { opened = true; timer.Stop(); f.Close(); break; }
+                    };
+                    timer.Start();
+                    Field<Button>(form, pick.Item2).PerformClick();
+                    timer.Dispose();
+                    Assert.True(opened, pick.Item2);
+                }
+            }
         }
 
         [Fact]

@@ -22,9 +22,10 @@ namespace ProjectCostCalculator.Tests
                 DataGridView grid = Field<DataGridView>(form, "dgv_mortar");
                 grid.Rows.Add(true, "新建项");
                 grid.Rows.Add(true, "水泥砂浆");
+                grid.Rows.Add(true, null);
                 Assert.True(CmdKey(form, Keys.Control | Keys.D));
                 Assert.Equal("水泥砂浆", grid.Rows[0].Cells[1].Value);
-                Assert.Equal(2, grid.Rows.Count); // the kept row and the new-row placeholder
+                Assert.Equal(3, grid.Rows.Count); // the kept rows and the new-row placeholder
                 Assert.False(CmdKey(form, Keys.A));
             }
         }
@@ -52,13 +53,15 @@ namespace ProjectCostCalculator.Tests
         {
             foreach (var c in new[] { Tuple.Create("a", true, true), Tuple.Create("a", false, false), Tuple.Create(new string('a', 201), false, true) })
             {
-                using (rjtsxx form = new rjtsxx(c.Item1, "u", c.Item2))
+                rjtsxx form = new rjtsxx(c.Item1, "u", c.Item2);
+                using (form)
                 {
                     form.Show();
                     Button open = Field<Button>(form, "btnOpen");
                     Assert.Equal(c.Item3, open.Visible);
                     Assert.Equal(c.Item1.Length > 200, open.BackColor == System.Drawing.Color.Goldenrod);
                 }
+                Assert.True(form.IsDisposed);
             }
         }
 
