@@ -25,10 +25,9 @@ public class CaltalinColumn : DataGridViewTextBoxColumn
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object Clone()
     {
-        object obj2 = null;
-        
-        // Returns null instead of a copy, so a column duplicated through Clone carries no settings
-        // over.
+        CaltalinColumn obj2 = (CaltalinColumn)base.Clone();
+        obj2.imageSize = this.imageSize;
+        obj2.image = this.image;
         return obj2;
     }
 

@@ -920,8 +920,10 @@ namespace ProjectCostCalculator
 
                         }
                     }
-                    catch
-                    { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
                 }
                 #endregion
 

@@ -965,10 +965,8 @@ namespace ProjectCostCalculator
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // In Windows Forms, returning true marks every command key as already handled. The
-            // base class then never sees it, so focused controls get no dialog keys such as Tab,
-            // Enter or Escape and no menu shortcuts.
-            return true;
+            // No key is named for this window, so every key goes on to the base class.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         public void qdjs(DataGridView dgv, int index)
@@ -3006,12 +3004,13 @@ namespace ProjectCostCalculator
         {
         }
 
-        /// <summary>
-        /// This override does not call base.Dispose, so DockContent's own clean-up and the release
-        /// of the components container happen only if code placed here does it.
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void ReleaseResources()
         {

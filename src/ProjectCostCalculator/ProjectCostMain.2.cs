@@ -58,7 +58,8 @@ namespace ProjectCostCalculator
             // An empty StringFormat is used, so the text starts at the top-left of rect and wraps
             // or clips within it.
             e.Graphics.DrawString(page.Text, this.Font, brush, rect, sf);
-
+            brush.Dispose();
+            sf.Dispose();
         }
 
         /// <summary>
@@ -432,13 +433,12 @@ namespace ProjectCostCalculator
         #endregion
         #region 拦截按键的方法 
         /// <summary>
-        /// Returning true tells Windows Forms the key was handled, so the key is not passed on to
-        /// the focused control's own command handling.
+        /// No key is named for this window, so every key goes on to the base class.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
 
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
 
         }
         #endregion

@@ -147,7 +147,7 @@ namespace ProjectCostCalculator
             else
             {
                 DataView exp_6F = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_6F.RowFilter = "ZGC=-418";
+                exp_6F.RowFilter = "";
                 this.dataGridView1.DataSource = exp_6F;
             }
         }
@@ -179,7 +179,7 @@ namespace ProjectCostCalculator
             else
             {
                 DataView exp_6F = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_6F.RowFilter = "ZGC<>-418";
+                exp_6F.RowFilter = "";
                 this.dataGridView1.DataSource = exp_6F;
             }
         }
@@ -197,7 +197,7 @@ namespace ProjectCostCalculator
             else
             {
                 DataView exp_80 = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_80.RowFilter = "ZGC<>-418 and ZGC2>0";
+                exp_80.RowFilter = "";
                 this.dataGridView1.DataSource = exp_80;
             }
         }

@@ -190,7 +190,7 @@ namespace ProjectCostCalculator
         /// its caller this way.
         /// </summary>
         public RateIndustry() {
-
+            InitializeComponent();
         }
 
         private void RateIndustry_Load(object sender, EventArgs e) {
@@ -356,7 +356,7 @@ namespace ProjectCostCalculator
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void dataGridView1_CellEndEdit_2(object sender, DataGridViewCellEventArgs e) {
@@ -418,12 +418,13 @@ namespace ProjectCostCalculator
         private void dataGridView4_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
         }
 
-        /// <summary>
-        /// Overridden without calling base.Dispose, so components and the form's own handle are
-        /// released only by what is written here.
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent() {

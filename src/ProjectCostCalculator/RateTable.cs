@@ -135,7 +135,7 @@ namespace ProjectCostCalculator
 		/// </summary>
 		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
 		{
-			return true;
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		private void OpenProject(string filePath)
@@ -272,12 +272,13 @@ namespace ProjectCostCalculator
 		{
 		}
 
-		/// <summary>
-		/// Overridden without calling base.Dispose, so the components container and the form handle
-		/// are released only by code written here.
-		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -136,12 +136,11 @@ namespace ProjectCostCalculator {
         }
 
         /// <summary>
-        /// Always reports the key as handled, so no key reaches the default processing of the panel
-        /// or its host.
+        /// No key is named for this panel, so every key goes on to the base class.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
-            return true; 
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void btnSearch_Click(object sender, EventArgs e) {
@@ -235,9 +234,11 @@ namespace ProjectCostCalculator {
             //19-1-19 分部分项编辑调整
             if (treeviewDe_x.SelectedNode != null)
             {
-                // Captured once before the loop. Each pass also reads SelectedRows by position, so
-                // the selection must not change while the loop runs.
+                // Captured once before the loop, since moving the current cell below resets the
+                // selection.
                 int count = dgv_x.SelectedRows.Count;
+                DataGridViewRow[] selectedRows = new DataGridViewRow[count];
+                dgv_x.SelectedRows.CopyTo(selectedRows, 0);
 
                 // Detached while rows are rewritten so that DrawGljTree does not run for each
                 // intermediate selection. It is added back after the loop. An exception inside the
@@ -249,7 +250,7 @@ namespace ProjectCostCalculator {
                 int curRow = dgv_x.CurrentRow.Index;
                 for (int i = 0; i < count; i++)
                 {
-                    int row = dgv_x.SelectedRows[i].Index;
+                    int row = selectedRows[i].Index;
 
                     // Moving the current cell to the target row and straight back fires the grid's
                     // cell-change events for that row before the write. The user's current row
@@ -404,6 +405,11 @@ namespace ProjectCostCalculator {
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

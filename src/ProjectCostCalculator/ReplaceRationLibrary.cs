@@ -52,7 +52,7 @@ namespace ProjectCostCalculator
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void dgv_RationLibrary_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -110,6 +110,11 @@ namespace ProjectCostCalculator
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -368,12 +368,11 @@ namespace ProjectCostCalculator
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        /// <summary>
-        /// The three arguments are not stored here, so savepath_x, pointno and connectionString
-        /// keep their field defaults until a caller sets them.
-        /// </summary>
         public ReportDesigner(string gc, string pointno_x, string savepath)
         {
+            this.connectionString = gc;
+            this.pointno = pointno_x;
+            this.savepath_x = savepath;
             // Both helpers get the same reportTable instance, so rows one adds are seen by the
             // other. The connection string they receive is whatever connectionString holds at this
             // moment.

@@ -276,7 +276,7 @@ namespace ProjectCostCalculator
 
 		void Button20Click(object sender, EventArgs e) { }
 
-		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return true; }
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return base.ProcessCmdKey(ref msg, keyData); }
 
 		void ProjectSetSelectedIndexChanged(object sender, MouseEventArgs e) { }
 
@@ -370,7 +370,12 @@ namespace ProjectCostCalculator
 
 		void DataGridView1DataError(object sender, DataGridViewDataErrorEventArgs e) { }
 
-		protected override void Dispose(bool disposing) { }
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
+		}
 
 		void InitializeComponent() { }
 	}
