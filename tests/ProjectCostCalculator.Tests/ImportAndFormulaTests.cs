@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ProjectCostCalculator.Tests.Private;
@@ -102,9 +101,8 @@ namespace ProjectCostCalculator.Tests
         public void ReportReNameSwallowsOnlyCtrlTab()
         {
             ReportReName form = new ReportReName(Table("名称"), 1, true);
-            MethodInfo key = typeof(ReportReName).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.True((bool)key.Invoke(form, new object[] { new Message(), Keys.Control | Keys.Tab }));
-            Assert.False((bool)key.Invoke(form, new object[] { new Message(), Keys.A }));
+            Assert.True(CmdKey(form, Keys.Control | Keys.Tab));
+            Assert.False(CmdKey(form, Keys.A));
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ProjectCostCalculator.Tests.Private;
@@ -8,12 +7,6 @@ namespace ProjectCostCalculator.Tests
 {
     public class SmallDialogTests
     {
-        static bool CmdKey(Form form, Keys keys)
-        {
-            object[] args = { Message.Create(form.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), keys };
-            return (bool)typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
         [Fact]
         public void CtrlDRemovesOnlyTickedNewRowsAndOtherKeysPassOn()
         {
