@@ -7,8 +7,7 @@ namespace DAL
 {
     /// <summary>
     /// The report queries that ReportManagement_BLL forwards to, one method per report, each
-    /// named and shaped as the BLL calls it. Nothing in the project tells what each report
-    /// selects, so the bodies are empty.
+    /// named and shaped as the BLL calls it.
     /// </summary>
     public class ReportManagement_DAL
     {
