@@ -25,10 +25,10 @@ public class CaltalinColumn : DataGridViewTextBoxColumn
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override object Clone()
     {
-        CaltalinColumn obj2 = (CaltalinColumn)base.Clone();
-        obj2.imageSize = this.imageSize;
-        obj2.image = this.image;
-        return obj2;
+        CaltalinColumn column = (CaltalinColumn)base.Clone();
+        column.imageSize = this.imageSize;
+        column.image = this.image;
+        return column;
     }
 
     //-----------------------------------------------------------------------------
