@@ -21,7 +21,7 @@ namespace ProjectCostCalculator.App_code
         /// <summary>
         /// Whatever string is passed in, this returns null, so callers must handle a null result.
         /// </summary>
-        public string CheckString(string _sr2_)
+        public string CheckString(string str)
         {
             return null;
         }
