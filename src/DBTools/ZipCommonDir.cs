@@ -165,12 +165,12 @@ namespace DBTools
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void zipFile(string path, ICSharpCode.SharpZipLib.Zip.ZipOutputStream s, string rootDirectory) {
-            byte[] buffer = File.ReadAllBytes(rootDirectory);
+        private void zipFile(string path, ICSharpCode.SharpZipLib.Zip.ZipOutputStream s, string fileName) {
+            byte[] buffer = File.ReadAllBytes(fileName);
             Crc32 crc = new Crc32();
             crc.Update(buffer);
-            ZipEntry entry = new ZipEntry(ZipEntry.CleanName(rootDirectory.Substring(zippath.Length)));
-            entry.DateTime = File.GetLastWriteTime(rootDirectory);
+            ZipEntry entry = new ZipEntry(ZipEntry.CleanName(fileName.Substring(zippath.Length)));
+            entry.DateTime = File.GetLastWriteTime(fileName);
             entry.Size = buffer.Length;
             entry.Crc = crc.Value;
             s.PutNextEntry(entry);
