@@ -489,7 +489,7 @@ namespace DBTools
         public static Dictionary<string, string> list = new Dictionary<string, string>();
         public static jsbds jsb_x = new jsbds();
         public static ProjectAttribute project_Glhs_x = new ProjectAttribute();
-        public static bool isexit_xyz = false;
+        public static bool isexit = false;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static void checkping()
         {
@@ -528,7 +528,7 @@ namespace DBTools
         /// mixes Chinese and ASCII names and differs in case (for example GLJSUMMARY beside
         /// gljfjb).
         /// </summary>
-        public static string suoyinstrint_suoyinstrint = "cs2,cs2glj,cs2gljfjb,工程数据表,工程工料机表,gljfjb,GLJSUMMARY,hlb,SYSCONFIG,GRIDMODEL,CS2DEZJ,DEZJ,PROJECTINFO,spt,ybsj,zljemxb,ZYGCZGJ,ZCBFWF,qtmx,jrg";
+        public static string suoyinstrint = "cs2,cs2glj,cs2gljfjb,工程数据表,工程工料机表,gljfjb,GLJSUMMARY,hlb,SYSCONFIG,GRIDMODEL,CS2DEZJ,DEZJ,PROJECTINFO,spt,ybsj,zljemxb,ZYGCZGJ,ZCBFWF,qtmx,jrg";
         public static bool isdanwindow = false;
         public static string Recentlyopenedfileidentification = "";
         /// <summary>
@@ -808,7 +808,7 @@ namespace DBTools
             return null;
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static bool CheckLoginDogrights(DataTable dt, DataTable cs2_cs2, string Right, string usercharge, ref string wqxstr, int userid, string username, DataTable wat, string connstr, ref SQLiteCommand cmd)
+        public static bool CheckLoginDogrights(DataTable dt, DataTable cs2, string Right, string usercharge, ref string wqxstr, int userid, string username, DataTable wat, string connstr, ref SQLiteCommand cmd)
         {
 
 
@@ -1064,8 +1064,8 @@ namespace DBTools
         /// be given this object or a separate one.
         /// </summary>
         public static SysConfig sysCfg = new SysConfig();
-        public static bool iscsscj_iscsscj = true;
-        public static bool iszzsjyjs_iszzsjyjs = false;
+        public static bool iscsscj = true;
+        public static bool iszzsjyjs = false;
         public static bool zbwjisiscsscj = false;
         public static bool isexcelhuanjing = true;
         public static int isrepeatprint = 0;
@@ -2062,7 +2062,7 @@ namespace DBTools
         public static DataGridView dgvtree = null;
         public static string xmpointno = "";
         public static string connstr_xyz_zyx = "";
-        public static bool isygzxt_ygzxt = true;
+        public static bool isygzxt = true;
         /// <summary>
         /// Measure-item names compared as whole Chinese strings. Any change to the wording here
         /// must match the stored names exactly.
@@ -2086,7 +2086,7 @@ namespace DBTools
         public static int dogbufflen = 1;
         public static int projecttreecurindex = 0;
         public static int zulindate = 0;
-        public static string bbh_bbh = "";
+        public static string bbh = "";
         public static int weixintsbdcs = 0;
         public static DataTable bravadex_user_message = new DataTable();
         public static DataTable balb = new DataTable();
@@ -2548,7 +2548,7 @@ namespace DBTools
         }
         public static DataTable ahcity = new DataTable();
 
-        public static string softname_xyz = "示例软件公司";
+        public static string softname = "示例软件公司";
 
 
         public static string gcdyGcFrom = "local";
@@ -2613,7 +2613,7 @@ namespace DBTools
         /// hang is passed by ref and returns a position to the caller along with the command.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static SQLiteCommand Gethavedcmd(string connStr_xyz, ref int hang)
+        public static SQLiteCommand Gethavedcmd(string connStr, ref int hang)
         {
 
 
