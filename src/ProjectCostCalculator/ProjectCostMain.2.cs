@@ -25,7 +25,7 @@ namespace ProjectCostCalculator
         {
         }
 
-        private void Mink_Click_1(object sender, EventArgs e)
+        private void tabClient_Click(object sender, EventArgs e)
         {
 
         }
@@ -34,7 +34,7 @@ namespace ProjectCostCalculator
         /// Draws each tab header's text itself, which is why the tab control must be in owner-draw
         /// mode for this handler to have any effect.
         /// </summary>
-        private void Mink_DrawItem(object sender, DrawItemEventArgs e)
+        private void tabClient_DrawItem(object sender, DrawItemEventArgs e)
         {
             // e.Index is the position of the header being painted in tabClient. It is valid only
             // while the tab collection is not changed during painting.
