@@ -68,7 +68,6 @@ namespace ProjectCostCalculator
         /// </summary>
         private void AddItem()
         {
-            System.Drawing.Size mytabsizer = new System.Drawing.Size();
             Erp_AllTabPage_UserCtrl_1.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
             Erp_AllTabPage_UserCtrl_2.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
             Erp_AllTabPage_UserCtrl_3.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
@@ -367,7 +366,7 @@ namespace ProjectCostCalculator
         {
             // GROUP BY gives one row per distinct pointno, so duplicate point numbers in
             // MeasureTwo appear only once.
-            DataTable mea_load = cmd.caltalinDataTable("SELECT pointno FROM MeasureTwo GROUP BY pointno");
+            cmd.caltalinDataTable("SELECT pointno FROM MeasureTwo GROUP BY pointno");
         }
 
         private string getsql(string tabname,string key,ref SQLiteCommand cmd)
