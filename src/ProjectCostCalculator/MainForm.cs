@@ -10,7 +10,7 @@ using System.Diagnostics;
 using System.ServiceModel;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
-using Rsit = System.Runtime.InteropServices;
+using System.Runtime.InteropServices;
 namespace ProjectCostCalculator
 {
     public partial class MainForm : DevComponents.DotNetBar.Office2007RibbonForm
