@@ -956,7 +956,7 @@ namespace ProjectCostCalculator
         }
         #endregion
 
-        private void OnTabHelpChanged(object a, EventArgs b)
+        private void OnTabHelpChanged(object sender, EventArgs e)
         {
         }
 
@@ -972,10 +972,10 @@ namespace ProjectCostCalculator
         public void qdjs(DataGridView dgv, int index)
         {
         }
-        private void OnTabHelpMouseUp(object a, MouseEventArgs b)
+        private void OnTabHelpMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnTabHelpSelecting(object a, TabControlCancelEventArgs b)
+        private void OnTabHelpSelecting(object sender, TabControlCancelEventArgs e)
         {
         }
         /// <summary>
@@ -988,32 +988,32 @@ namespace ProjectCostCalculator
         public void ClearSJ()
         {
         }
-        private void OnRationEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnRationEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnListEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnListEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnRationNameEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnRationNameEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnMeasureEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnMeasureEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnCodeEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnCodeEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnExchangeEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnExchangeEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
-        private void OnSuggestionSelected(object a, EventArgs b)
+        private void OnSuggestionSelected(object sender, EventArgs e)
         {
         }
         private string GetSuggestionSource()
         {
             return null;
         }
-        private void OnListCellLinked(object a, DataGridViewCellEventArgs b)
+        private void OnListCellLinked(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void CollectListRations(TreeNode a)
@@ -1039,7 +1039,7 @@ namespace ProjectCostCalculator
         {
             return null;
         }
-        private void OnSpecCellInput(object a, DataGridViewCellEventArgs b)
+        private void OnSpecCellInput(object sender, DataGridViewCellEventArgs e)
         {
         }
         private string SearchKeyRation(string a, string b, int c, DataGridView d, GljAttribute e)
@@ -1056,7 +1056,7 @@ namespace ProjectCostCalculator
         private void ColorRationCode(DataGridView a, int b)
         {
         }
-        private void OnEditorCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnEditorCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         /// <summary>
@@ -1065,22 +1065,22 @@ namespace ProjectCostCalculator
         public void insertglj(int x)
         {
         }
-        private void OnGljStartClick(object a, EventArgs b)
+        private void OnGljStartClick(object sender, EventArgs e)
         {
         }
-        private void OnGljEndClick(object a, EventArgs b)
+        private void OnGljEndClick(object sender, EventArgs e)
         {
         }
         private void RefreshGljAll()
         {
         }
-        private void OnGljReplaceClick(object a, EventArgs b)
+        private void OnGljReplaceClick(object sender, EventArgs e)
         {
         }
-        private void OnGljAllRefreshClick(object a, EventArgs b)
+        private void OnGljAllRefreshClick(object sender, EventArgs e)
         {
         }
-        private void OnFeatureClick(object a, EventArgs b)
+        private void OnFeatureClick(object sender, EventArgs e)
         {
         }
         public void LoadProFeatures(DataGridView dgv, int Index)
@@ -1101,45 +1101,45 @@ namespace ProjectCostCalculator
         private void GetFeatureReplacement(DataGridView a, ref string b, ref string c, ref string d)
         {
         }
-        private void OnMarkSet(object a, EventArgs b)
+        private void OnMarkSet(object sender, EventArgs e)
         {
         }
-        private void OnSentenceJoin(object a, EventArgs b)
+        private void OnSentenceJoin(object sender, EventArgs e)
         {
         }
         private void JoinSentences()
         {
         }
-        private void OnRationNamesEnter(object a, EventArgs b)
+        private void OnRationNamesEnter(object sender, EventArgs e)
         {
         }
-        private void OnRationNamesLeave(object a, EventArgs b)
+        private void OnRationNamesLeave(object sender, EventArgs e)
         {
         }
         private void RefreshHomeInfo()
         { }
-        private void OnHomeInfoClick(object a, EventArgs b)
+        private void OnHomeInfoClick(object sender, EventArgs e)
         {
         }
-        private void OnHomeInfoEnter(object a, EventArgs b)
+        private void OnHomeInfoEnter(object sender, EventArgs e)
         {
         }
-        private void OnHomeInfoLeave(object a, EventArgs b)
+        private void OnHomeInfoLeave(object sender, EventArgs e)
         {
         }
-        private void OnGljRowMouseEnter(object a, DataGridViewCellEventArgs b)
+        private void OnGljRowMouseEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFormulaColumn4Enter(object a, EventArgs b)
+        private void OnFormulaColumn4Enter(object sender, EventArgs e)
         {
         }
-        private void OnFormulaColumn4Leave(object a, EventArgs b)
+        private void OnFormulaColumn4Leave(object sender, EventArgs e)
         {
         }
-        private void OnFormulaColumn5Enter(object a, EventArgs b)
+        private void OnFormulaColumn5Enter(object sender, EventArgs e)
         {
         }
-        private void OnFormulaColumn5Leave(object a, EventArgs b)
+        private void OnFormulaColumn5Leave(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -1154,37 +1154,37 @@ namespace ProjectCostCalculator
         private void DrawSelectedRow()
         {
         }
-        private void OnGljSelected(object a, DataGridViewCellEventArgs b)
+        private void OnGljSelected(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFormulaClick(object a, EventArgs b)
+        private void OnFormulaClick(object sender, EventArgs e)
         {
         }
-        private void OnFormulaEnter(object a, EventArgs b)
+        private void OnFormulaEnter(object sender, EventArgs e)
         {
         }
-        private void OnFormulaLeave(object a, EventArgs b)
+        private void OnFormulaLeave(object sender, EventArgs e)
         {
         }
         private void UpdateFormula()
         {
         }
-        private void OnFormulaApply(object a, EventArgs b)
+        private void OnFormulaApply(object sender, EventArgs e)
         {
         }
         private void ApplyFormula()
         {
         }
-        private void OnFormulaReset(object a, EventArgs b)
+        private void OnFormulaReset(object sender, EventArgs e)
         {
         }
         private void ResetFormula()
         {
         }
-        private void OnFormulaChanged(object a, EventArgs b)
+        private void OnFormulaChanged(object sender, EventArgs e)
         {
         }
-        private void OnFormulaEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnFormulaEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
         private void FillEmptyFormula(DataGridView a)
@@ -1193,37 +1193,37 @@ namespace ProjectCostCalculator
         public void BindIndex()
         {
         }
-        private void OnToolButton1Click(object a, EventArgs b)
+        private void OnToolButton1Click(object sender, EventArgs e)
         {
         }
-        private void OnToolButton2Click(object a, EventArgs b)
+        private void OnToolButton2Click(object sender, EventArgs e)
         {
         }
-        private void OnToolButton3Click(object a, EventArgs b)
+        private void OnToolButton3Click(object sender, EventArgs e)
         {
         }
-        private void OnToolButton4Click(object a, EventArgs b)
+        private void OnToolButton4Click(object sender, EventArgs e)
         {
         }
-        private void OnSummaryCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnSummaryCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSummaryClick(object a, EventArgs b)
+        private void OnSummaryClick(object sender, EventArgs e)
         {
         }
-        private void OnFeeClick(object a, EventArgs b)
+        private void OnFeeClick(object sender, EventArgs e)
         {
         }
-        private void OnFeeCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnFeeCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxCellBeginEdit(object a, DataGridViewCellCancelEventArgs b)
+        private void OnFbfxCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
         }
-        private void OnFbfxCellEnter(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxCellEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSubItemCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnSubItemCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
         private string GetRowCode(int a)
@@ -1244,7 +1244,7 @@ namespace ProjectCostCalculator
         {
             return null;
         }
-        private void OnRowCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnRowCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         private DataTable FillGljTable(List<GljAttribute> list, DataTable a, int b, string c)
@@ -1262,7 +1262,7 @@ namespace ProjectCostCalculator
         public void RationExplainOfDb(List<GljAttribute> listOfGlj, DataGridView dgv, ref SQLiteCommand cmd, ref SQLiteCommand cmd_de)
         {
         }
-        private void OnRationCursorClick(object a, EventArgs b)
+        private void OnRationCursorClick(object sender, EventArgs e)
         {
         }
         public void executeZmdj_hs(DataGridView dgv, ref SQLiteCommand cmd, ref SQLiteCommand cmd_de)
@@ -1285,14 +1285,14 @@ namespace ProjectCostCalculator
         private void RefreshRationRow(int a)
         {
         }
-        private void OnRationCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnRationCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
         private string GetExchangeSetting(string a, string b, int c)
         {
             return null;
         }
-        private void OnRationInputEditingControlShowing(object a, DataGridViewEditingControlShowingEventArgs b)
+        private void OnRationInputEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
         }
         public void initialGclbds(int index)
@@ -1307,7 +1307,7 @@ namespace ProjectCostCalculator
         public void PaintColorByGrid(int nodeNo, int index, DataGridView dgv)
         {
         }
-        private void OnRationTextCellDoubleClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnRationTextCellDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
         public void update_nodestatevisible()
@@ -1321,13 +1321,13 @@ namespace ProjectCostCalculator
         public void loadexpandAndCollapse(int rowIndex, ref int index)
         {
         }
-        private void OnExpandCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnExpandCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void ExpandRow(int a)
         {
         }
-        private void OnFeatureAdd(object a, DataGridViewCellEventArgs b)
+        private void OnFeatureAdd(object sender, DataGridViewCellEventArgs e)
         {
         }
         /// <summary>
@@ -1339,25 +1339,25 @@ namespace ProjectCostCalculator
         public void jsbtgclz(DataGridView dgv_Gclbds, int k)
         {
         }
-        private void OnBindEnter(object a, EventArgs b)
+        private void OnBindEnter(object sender, EventArgs e)
         {
         }
-        private void OnBindLeave(object a, EventArgs b)
+        private void OnBindLeave(object sender, EventArgs e)
         {
         }
         private void BindEvents()
         {
         }
-        private void OnUnbindClick(object a, EventArgs b)
+        private void OnUnbindClick(object sender, EventArgs e)
         {
         }
         private void UnbindEvents()
         {
         }
-        private void OnRebindClick(object a, EventArgs b)
+        private void OnRebindClick(object sender, EventArgs e)
         {
         }
-        private void OnRefreshClick(object a, EventArgs b)
+        private void OnRefreshClick(object sender, EventArgs e)
         {
         }
         private void RefreshView()
@@ -1369,10 +1369,10 @@ namespace ProjectCostCalculator
         public void gljbds_leave()
         {
         }
-        private void OnImportConnectionClick(object a, EventArgs b)
+        private void OnImportConnectionClick(object sender, EventArgs e)
         {
         }
-        private void OnImportConnectionLeave(object a, EventArgs b)
+        private void OnImportConnectionLeave(object sender, EventArgs e)
         {
         }
         private void ImportConnection()
@@ -1399,7 +1399,7 @@ namespace ProjectCostCalculator
         private void RefreshProjectCategory()
         {
         }
-        private void OnCategoryCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnCategoryCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void loadMBAgain(string csbs, string RationName, decimal gcl)
@@ -1420,10 +1420,10 @@ namespace ProjectCostCalculator
         public void LoadAgainLb(int rowIndex)
         {
         }
-        private void OnLbCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnLbCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnLbLeave(object a, EventArgs b)
+        private void OnLbLeave(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -1432,7 +1432,7 @@ namespace ProjectCostCalculator
         public void lbleave()
         {
         }
-        private void OnLbCellDoubleClick(object a, DataGridViewCellEventArgs b)
+        private void OnLbCellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void SelectLbRow(int rowIndex, DataGridView dgv)
@@ -1450,19 +1450,19 @@ namespace ProjectCostCalculator
         public void setgclbfw(DataGridView dgv)
         {
         }
-        private void OnCategoryRangeClick(object a, EventArgs b)
+        private void OnCategoryRangeClick(object sender, EventArgs e)
         {
         }
-        private void OnCategoryRangeEnter(object a, EventArgs b)
+        private void OnCategoryRangeEnter(object sender, EventArgs e)
         {
         }
-        private void OnCategoryRangeLeave(object a, EventArgs b)
+        private void OnCategoryRangeLeave(object sender, EventArgs e)
         {
         }
-        private void OnCategoryRangeCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnCategoryRangeCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnCategoryRangeCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnCategoryRangeCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void RateChangeBySG(int row)
@@ -1498,7 +1498,7 @@ namespace ProjectCostCalculator
         private void GetSplitterSize(ref int a, ref int b)
         {
         }
-        private void OnSplitterMoved(object a, SplitterEventArgs b)
+        private void OnSplitterMoved(object sender, SplitterEventArgs e)
         {
         }
         public void splitContainer5Refresh()
@@ -1514,10 +1514,10 @@ namespace ProjectCostCalculator
         {
             return true;
         }
-        private void OnColumn6CellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnColumn6CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnMergeCellsClick(object a, EventArgs b)
+        private void OnMergeCellsClick(object sender, EventArgs e)
         {
         }
         private int CalculateSmartRation(ref string a, ref string b)
@@ -1527,58 +1527,58 @@ namespace ProjectCostCalculator
         public void defz_leave()
         {
         }
-        private void OnForcedExchangeLeave(object a, EventArgs b)
+        private void OnForcedExchangeLeave(object sender, EventArgs e)
         {
         }
-        private void OnSequenceCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnSequenceCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnListCompareCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnListCompareCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnUndoClick(object a, EventArgs b)
+        private void OnUndoClick(object sender, EventArgs e)
         {
         }
-        private void OnRedoClick(object a, EventArgs b)
+        private void OnRedoClick(object sender, EventArgs e)
         {
         }
-        private void OnNoCopyClick(object a, EventArgs b)
+        private void OnNoCopyClick(object sender, EventArgs e)
         {
         }
-        private void OnProFeaturesValueChanged(object a, EventArgs b)
+        private void OnProFeaturesValueChanged(object sender, EventArgs e)
         {
         }
-        private void OnProFeaturesLeave(object a, EventArgs b)
+        private void OnProFeaturesLeave(object sender, EventArgs e)
         {
         }
-        private void OnSortClick(object a, EventArgs b)
+        private void OnSortClick(object sender, EventArgs e)
         {
         }
-        private void OnFormulaDragDrop(object a, DragEventArgs b)
+        private void OnFormulaDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnCompareCellMouseDoubleClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnCompareCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnFeeFileConfirmCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFeeFileConfirmCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnContentDragDrop(object a, DragEventArgs b)
+        private void OnContentDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnFeatureDragDrop(object a, DragEventArgs b)
+        private void OnFeatureDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnExplainDragDrop(object a, DragEventArgs b)
+        private void OnExplainDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnDragClick(object a, EventArgs b)
+        private void OnDragClick(object sender, EventArgs e)
         {
         }
-        private void OnNoteDragDrop(object a, DragEventArgs b)
+        private void OnNoteDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnRuleDragDrop(object a, DragEventArgs b)
+        private void OnRuleDragDrop(object sender, DragEventArgs e)
         {
         }
         public void GetHlbGridView(string strCode, int hang)
@@ -1596,272 +1596,272 @@ namespace ProjectCostCalculator
         public void EnterClear()
         {
         }
-        private void OnFeeFileClick(object a, EventArgs b)
+        private void OnFeeFileClick(object sender, EventArgs e)
         {
         }
-        private void OnGljIndexCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljIndexCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGljIndexClick(object a, EventArgs b)
+        private void OnGljIndexClick(object sender, EventArgs e)
         {
         }
-        private void OnDataSettingClick(object a, EventArgs b)
+        private void OnDataSettingClick(object sender, EventArgs e)
         {
         }
-        private void OnSortAscendingClick(object a, EventArgs b)
+        private void OnSortAscendingClick(object sender, EventArgs e)
         {
         }
-        private void OnSortDescendingClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnSortDescendingClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnSelectColumnDragDrop(object a, DragEventArgs b)
+        private void OnSelectColumnDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnCancelArrangeDragDrop(object a, DragEventArgs b)
+        private void OnCancelArrangeDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnBatchFormulaDragDrop(object a, DragEventArgs b)
+        private void OnBatchFormulaDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnReplaceEachDragDrop(object a, DragEventArgs b)
+        private void OnReplaceEachDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnBatchInputDragDrop(object a, DragEventArgs b)
+        private void OnBatchInputDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnElementReplaceDragDrop(object a, DragEventArgs b)
+        private void OnElementReplaceDragDrop(object sender, DragEventArgs e)
         {
         }
-        private void OnZeroToOneCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnZeroToOneCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSearchClick(object a, EventArgs b)
+        private void OnSearchClick(object sender, EventArgs e)
         {
         }
-        private void OnSearchEnter(object a, EventArgs b)
+        private void OnSearchEnter(object sender, EventArgs e)
         {
         }
-        private void OnSearchLeave(object a, EventArgs b)
+        private void OnSearchLeave(object sender, EventArgs e)
         {
         }
-        private void OnSearchTextChanged(object a, EventArgs b)
+        private void OnSearchTextChanged(object sender, EventArgs e)
         {
         }
         private void SearchAll()
         {
         }
-        private void OnConvertGljClick(object a, EventArgs b)
+        private void OnConvertGljClick(object sender, EventArgs e)
         {
         }
         private void ConvertGlj()
         {
         }
-        private void OnConvertRationClick(object a, EventArgs b)
+        private void OnConvertRationClick(object sender, EventArgs e)
         {
         }
         private void ConvertRation()
         {
         }
-        private void OnConvertFeatureClick(object a, EventArgs b)
+        private void OnConvertFeatureClick(object sender, EventArgs e)
         {
         }
         private void ConvertFeature()
         {
         }
-        private void OnConvertContentClick(object a, EventArgs b)
+        private void OnConvertContentClick(object sender, EventArgs e)
         {
         }
         private void ConvertContent()
         {
         }
-        private void OnConvertRuleClick(object a, EventArgs b)
+        private void OnConvertRuleClick(object sender, EventArgs e)
         {
         }
-        private void OnZeroToOneClick(object a, EventArgs b)
+        private void OnZeroToOneClick(object sender, EventArgs e)
         {
         }
-        private void OnZeroToOneEnter(object a, EventArgs b)
+        private void OnZeroToOneEnter(object sender, EventArgs e)
         {
         }
-        private void OnZeroToOneLeave(object a, EventArgs b)
+        private void OnZeroToOneLeave(object sender, EventArgs e)
         {
         }
-        private void OnZeroToOneCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnZeroToOneCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnZeroToOneApply(object a, EventArgs b)
+        private void OnZeroToOneApply(object sender, EventArgs e)
         {
         }
-        private void OnWorkCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnWorkCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnWorkMouseDown(object a, MouseEventArgs b)
+        private void OnWorkMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnWorkClick(object a, EventArgs b)
+        private void OnWorkClick(object sender, EventArgs e)
         {
         }
-        private void OnDocToTxtClick(object a, EventArgs b)
+        private void OnDocToTxtClick(object sender, EventArgs e)
         {
         }
-        private void OnDocToTxtLeave(object a, EventArgs b)
+        private void OnDocToTxtLeave(object sender, EventArgs e)
         {
         }
-        private void OnTextEnter(object a, EventArgs b)
+        private void OnTextEnter(object sender, EventArgs e)
         {
         }
-        private void OnTextLeave(object a, EventArgs b)
+        private void OnTextLeave(object sender, EventArgs e)
         {
         }
-        private void OnTextChanged(object a, EventArgs b)
+        private void OnTextChanged(object sender, EventArgs e)
         {
         }
-        private void OnSecondColumnClick(object a, EventArgs b)
+        private void OnSecondColumnClick(object sender, EventArgs e)
         {
         }
-        private void OnSecondColumnMouseUp(object a, MouseEventArgs b)
+        private void OnSecondColumnMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnSecondColumnCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnSecondColumnCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSecondColumnCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnSecondColumnCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFeatureCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFeatureCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnContentCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnContentCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnRuleCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnRuleCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnExplainCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnExplainCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnNoteCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnNoteCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnRemarkCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnRemarkCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnUnitCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnUnitCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSwitchTextEnter(object a, EventArgs b)
+        private void OnSwitchTextEnter(object sender, EventArgs e)
         {
         }
-        private void OnSwitchTextLeave(object a, EventArgs b)
+        private void OnSwitchTextLeave(object sender, EventArgs e)
         {
         }
         private bool CanSwitchText()
         {
             return true;
         }
-        private void OnGljSettingClick(object a, EventArgs b)
+        private void OnGljSettingClick(object sender, EventArgs e)
         {
         }
         public void glhsyz(DataGridView dgv, int index)
         {
         }
-        private void OnGljAllCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnGljAllCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void GljDataGridViewAllRowEnter(int RowIndex)
         {
         }
-        private void OnGljSelectionCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljSelectionCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void ClearGljSpec()
         {
         }
-        private void OnGridValueChanged(object a, EventArgs b)
+        private void OnGridValueChanged(object sender, EventArgs e)
         {
         }
         private void ApplyGridValue()
         {
         }
-        private void OnMachineFromPriceClick(object a, EventArgs b)
+        private void OnMachineFromPriceClick(object sender, EventArgs e)
         {
         }
         private void CalculateGljTotal()
         {
         }
-        private void OnRationCopyClick(object a, EventArgs b)
+        private void OnRationCopyClick(object sender, EventArgs e)
         {
         }
         private void CopyRation()
         {
         }
-        private void OnStoreGljClick(object a, EventArgs b)
+        private void OnStoreGljClick(object sender, EventArgs e)
         {
         }
         private void GetHeaders()
         {
         }
-        private void OnMenuClick(object a, EventArgs b)
+        private void OnMenuClick(object sender, EventArgs e)
         {
         }
         private void BuildMenu()
         {
         }
-        private void OnExportClick(object a, EventArgs b)
+        private void OnExportClick(object sender, EventArgs e)
         {
         }
-        private void OnGljMenuMouseDown(object a, MouseEventArgs b)
+        private void OnGljMenuMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnCutGljMouseDown(object a, MouseEventArgs b)
+        private void OnCutGljMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnGljMenuClick(object a, EventArgs b)
+        private void OnGljMenuClick(object sender, EventArgs e)
         {
         }
-        private void OnGljMenuMouseUp(object a, MouseEventArgs b)
+        private void OnGljMenuMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnGljTypeCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljTypeCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void SetLb(DataGridView dgv, int rowindex)
         {
         }
-        private void OnGljCategoryCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljCategoryCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGljNameCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljNameCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnUnitEnter(object a, EventArgs b)
+        private void OnUnitEnter(object sender, EventArgs e)
         {
         }
-        private void OnUnitLeave(object a, EventArgs b)
+        private void OnUnitLeave(object sender, EventArgs e)
         {
         }
-        private void OnPriceCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnPriceCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnMarketPriceCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnMarketPriceCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSavedGljCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnSavedGljCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGljLinkCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljLinkCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGljLinkEnter(object a, EventArgs b)
+        private void OnGljLinkEnter(object sender, EventArgs e)
         {
         }
-        private void OnGljLinkLeave(object a, EventArgs b)
+        private void OnGljLinkLeave(object sender, EventArgs e)
         {
         }
         public void helpleave()
         {
         }
-        private void OnHelpLeave(object a, EventArgs b)
+        private void OnHelpLeave(object sender, EventArgs e)
         {
         }
         public void GljDataGridViewLeave()
@@ -1875,58 +1875,58 @@ namespace ProjectCostCalculator
         {
             return null;
         }
-        private void OnTreeSplitClick(object a, EventArgs b)
+        private void OnTreeSplitClick(object sender, EventArgs e)
         {
         }
         public void splitContainer3_Leave()
         {
         }
-        private void OnTreeSplitEnter(object a, EventArgs b)
+        private void OnTreeSplitEnter(object sender, EventArgs e)
         {
         }
         private void RefreshTreeSplit()
         {
         }
-        private void OnTreeExpandClick(object a, EventArgs b)
+        private void OnTreeExpandClick(object sender, EventArgs e)
         {
         }
-        private void OnTreeCollapseClick(object a, EventArgs b)
+        private void OnTreeCollapseClick(object sender, EventArgs e)
         {
         }
-        private void OnTreeUpClick(object a, EventArgs b)
+        private void OnTreeUpClick(object sender, EventArgs e)
         {
         }
-        private void OnTreeDownClick(object a, EventArgs b)
+        private void OnTreeDownClick(object sender, EventArgs e)
         {
         }
         public void btnGclbds_Click(object sender, EventArgs e)
         {
         }
-        private void OnGclbdsEnter(object a, EventArgs b)
+        private void OnGclbdsEnter(object sender, EventArgs e)
         {
         }
-        private void OnWljLoadClick(object a, EventArgs b)
+        private void OnWljLoadClick(object sender, EventArgs e)
         {
         }
-        private void OnWljLoadEnter(object a, EventArgs b)
+        private void OnWljLoadEnter(object sender, EventArgs e)
         {
         }
-        private void OnWljLoadLeave(object a, EventArgs b)
+        private void OnWljLoadLeave(object sender, EventArgs e)
         {
         }
-        private void OnWljCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnWljCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnWljRefreshClick(object a, EventArgs b)
+        private void OnWljRefreshClick(object sender, EventArgs e)
         {
         }
         private void ExecuteWljCommand(string a, ref SQLiteCommand b)
         {
         }
-        private void OnWljCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnWljCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnWljClearClick(object a, EventArgs b)
+        private void OnWljClearClick(object sender, EventArgs e)
         {
         }
         public void dgvclear(DataGridView dgv)
@@ -1935,10 +1935,10 @@ namespace ProjectCostCalculator
         public void qdzyresition()
         {
         }
-        private void OnDetailCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnDetailCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnDetailCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnDetailCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
         /// <summary>
@@ -1950,136 +1950,136 @@ namespace ProjectCostCalculator
         public void dgv4Edit()
         {
         }
-        private void OnDetailColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnDetailColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnExtendColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnExtendColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnDetailMouseDown(object a, MouseEventArgs b)
+        private void OnDetailMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnExtendMouseDown(object a, MouseEventArgs b)
+        private void OnExtendMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnExtendCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnExtendCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void ClearMB()
         {
         }
-        private void OnRestoreRationDoubleClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnRestoreRationDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
         public void dgvEndEditByMb(int p, DataGridView dgv_Fbfx)
         {
         }
-        private void OnFbfxDropDownClosed(object a, EventArgs b)
+        private void OnFbfxDropDownClosed(object sender, EventArgs e)
         {
         }
-        private void OnFbfxColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnFbfxColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnFbfxMouseDown(object a, MouseEventArgs b)
+        private void OnFbfxMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnFbfxCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxCellLeave(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxCellLeave(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxMouseUp(object a, MouseEventArgs b)
+        private void OnFbfxMouseUp(object sender, MouseEventArgs e)
         {
         }
         private void ApplyStatement(int a, ref SQLiteCommand b, string c, DataGridView d, string e, SQLiteCommand f, DataTable g, List<string> fls)
         {
         }
-        private void OnStatementCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnStatementCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnStatementMouseUp(object a, MouseEventArgs b)
+        private void OnStatementMouseUp(object sender, MouseEventArgs e)
         {
         }
         private void ApplyListToTree()
         {
         }
-        private void OnApplyListToTreeClick(object a, EventArgs b)
+        private void OnApplyListToTreeClick(object sender, EventArgs e)
         {
         }
         private void ApplyRationToTree()
         {
         }
-        private void OnApplyRationToTreeClick(object a, EventArgs b)
+        private void OnApplyRationToTreeClick(object sender, EventArgs e)
         {
         }
         private void ApplyFeatureToTree()
         {
         }
-        private void OnApplyFeatureToTreeClick(object a, EventArgs b)
+        private void OnApplyFeatureToTreeClick(object sender, EventArgs e)
         {
         }
-        private void OnDetailKeyDown(object a, KeyEventArgs b)
+        private void OnDetailKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnExtendKeyDown(object a, KeyEventArgs b)
+        private void OnExtendKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnListKeyDown(object a, KeyEventArgs b)
+        private void OnListKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnRationKeyDown(object a, KeyEventArgs b)
+        private void OnRationKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnMappingClick(object a, EventArgs b)
+        private void OnMappingClick(object sender, EventArgs e)
         {
         }
-        private void OnMappingEnter(object a, EventArgs b)
+        private void OnMappingEnter(object sender, EventArgs e)
         {
         }
-        private void OnMappingLeave(object a, EventArgs b)
+        private void OnMappingLeave(object sender, EventArgs e)
         {
         }
-        private void OnMappingChanged(object a, EventArgs b)
+        private void OnMappingChanged(object sender, EventArgs e)
         {
         }
-        private void OnListSwitchClick(object a, EventArgs b)
+        private void OnListSwitchClick(object sender, EventArgs e)
         {
         }
-        private void OnBracketJumpClick(object a, EventArgs b)
+        private void OnBracketJumpClick(object sender, EventArgs e)
         {
         }
-        private void OnWorkButtonMouseEnter(object a, EventArgs b)
+        private void OnWorkButtonMouseEnter(object sender, EventArgs e)
         {
         }
-        private void OnWorkButtonCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnWorkButtonCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnWorkButtonClick(object a, EventArgs b)
+        private void OnWorkButtonClick(object sender, EventArgs e)
         {
         }
-        private void OnWorkButtonLeave(object a, EventArgs b)
+        private void OnWorkButtonLeave(object sender, EventArgs e)
         {
         }
-        private void OnWorkButtonMouseLeave(object a, EventArgs b)
+        private void OnWorkButtonMouseLeave(object sender, EventArgs e)
         {
         }
-        private void OnFeeTypeCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFeeTypeCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void dyxtfl_Click(object sender, EventArgs e)
         {
         }
-        private void OnFeeTypeClick(object a, EventArgs b)
+        private void OnFeeTypeClick(object sender, EventArgs e)
         {
         }
-        private void OnFeeTypeLeave(object a, EventArgs b)
+        private void OnFeeTypeLeave(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -2089,49 +2089,49 @@ namespace ProjectCostCalculator
         {
             return true;
         }
-        private void OnOutputBudgetClick(object a, EventArgs b)
+        private void OnOutputBudgetClick(object sender, EventArgs e)
         {
         }
-        private void OnRowAnalysisClick(object a, EventArgs b)
+        private void OnRowAnalysisClick(object sender, EventArgs e)
         {
         }
-        private void OnRowAnalysisEnter(object a, EventArgs b)
+        private void OnRowAnalysisEnter(object sender, EventArgs e)
         {
         }
-        private void OnLaborChanged(object a, EventArgs b)
+        private void OnLaborChanged(object sender, EventArgs e)
         {
         }
-        private void OnQuickFormatClick(object a, EventArgs b)
+        private void OnQuickFormatClick(object sender, EventArgs e)
         {
         }
-        private void OnQuickFormatEnter(object a, EventArgs b)
+        private void OnQuickFormatEnter(object sender, EventArgs e)
         {
         }
-        private void OnQuickFormatLeave(object a, EventArgs b)
+        private void OnQuickFormatLeave(object sender, EventArgs e)
         {
         }
-        private void OnFeeFileNameCheck(object a, EventArgs b)
+        private void OnFeeFileNameCheck(object sender, EventArgs e)
         {
         }
-        private void OnGljCopyCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGljCopyCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFixedValueSwitchClick(object a, EventArgs b)
+        private void OnFixedValueSwitchClick(object sender, EventArgs e)
         {
         }
-        private void OnFilterCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFilterCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFilterCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnFilterCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFeeKeyUp(object a, EventArgs b)
+        private void OnFeeKeyUp(object sender, EventArgs e)
         {
         }
-        private void OnOnlineInputCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnOnlineInputCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSequenceSortCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnSequenceSortCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void ratexsdq_Click(object sender, EventArgs e)
@@ -2149,215 +2149,215 @@ namespace ProjectCostCalculator
         public void setxsfl(bool isset, int rowindex)
         {
         }
-        private void OnSequenceSortCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnSequenceSortCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void SortSequence()
         {
         }
-        private void OnShortcutCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnShortcutCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnShortcutClick(object a, EventArgs b)
+        private void OnShortcutClick(object sender, EventArgs e)
         {
         }
-        private void OnShortcutCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnShortcutCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnListStatClick(object a, EventArgs b)
+        private void OnListStatClick(object sender, EventArgs e)
         {
         }
-        private void OnRationStatCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnRationStatCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSpecReplaceClick(object a, EventArgs b)
+        private void OnSpecReplaceClick(object sender, EventArgs e)
         {
         }
-        private void OnSpecColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnSpecColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnSpecMouseDown(object a, MouseEventArgs b)
+        private void OnSpecMouseDown(object sender, MouseEventArgs e)
         {
         }
         public void jsselectionfangevalue(DataGridView GljDataGridViewAll)
         {
         }
-        private void OnEqualCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnEqualCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnEqualClick(object a, EventArgs b)
+        private void OnEqualClick(object sender, EventArgs e)
         {
         }
-        private void OnEqualEnter(object a, EventArgs b)
+        private void OnEqualEnter(object sender, EventArgs e)
         {
         }
-        private void OnEqualLeave(object a, EventArgs b)
+        private void OnEqualLeave(object sender, EventArgs e)
         {
         }
-        private void OnEqualApply(object a, EventArgs b)
+        private void OnEqualApply(object sender, EventArgs e)
         {
         }
-        private void OnEqualCancel(object a, EventArgs b)
+        private void OnEqualCancel(object sender, EventArgs e)
         {
         }
-        private void OnEqualReset(object a, EventArgs b)
+        private void OnEqualReset(object sender, EventArgs e)
         {
         }
-        private void OnLoadFormulaClick(object a, EventArgs b)
+        private void OnLoadFormulaClick(object sender, EventArgs e)
         {
         }
-        private void OnLoadFormulaLeave(object a, EventArgs b)
+        private void OnLoadFormulaLeave(object sender, EventArgs e)
         {
         }
-        private void OnFormulaKeyDown(object a, KeyEventArgs b)
+        private void OnFormulaKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnFormulaTextChanged(object a, EventArgs b)
+        private void OnFormulaTextChanged(object sender, EventArgs e)
         {
         }
-        private void OnFormulaCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFormulaCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFormulaBoxEnter(object a, EventArgs b)
+        private void OnFormulaBoxEnter(object sender, EventArgs e)
         {
         }
-        private void OnFormulaBoxLeave(object a, EventArgs b)
+        private void OnFormulaBoxLeave(object sender, EventArgs e)
         {
         }
         public decimal calculatejsgs(string formula, System.Data.DataTable dtOfFun, System.Data.DataTable Formula1, ref string qdjsgscs)
         {
             return ad.fieldimpl4;
         }
-        private void OnTabSelecting(object a, TabControlCancelEventArgs b)
+        private void OnTabSelecting(object sender, TabControlCancelEventArgs e)
         {
         }
         public void qyqdcl(int row, DataGridView dgv_Fbfx)
         {
         }
-        private void OnStageCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnStageCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnStageClick(object a, EventArgs b)
+        private void OnStageClick(object sender, EventArgs e)
         {
         }
-        private void OnStageLeave(object a, EventArgs b)
+        private void OnStageLeave(object sender, EventArgs e)
         {
         }
-        private void OnStageCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnStageCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnStageEnter(object a, EventArgs b)
+        private void OnStageEnter(object sender, EventArgs e)
         {
         }
-        private void OnStageNextClick(object a, EventArgs b)
+        private void OnStageNextClick(object sender, EventArgs e)
         {
         }
-        private void OnStagePrevClick(object a, EventArgs b)
+        private void OnStagePrevClick(object sender, EventArgs e)
         {
         }
-        private void OnStageResetClick(object a, EventArgs b)
+        private void OnStageResetClick(object sender, EventArgs e)
         {
         }
-        private void OnStageApplyClick(object a, EventArgs b)
+        private void OnStageApplyClick(object sender, EventArgs e)
         {
         }
-        private void OnStageCancelClick(object a, EventArgs b)
+        private void OnStageCancelClick(object sender, EventArgs e)
         {
         }
-        private void OnTreeListCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnTreeListCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnTreeListClick(object a, EventArgs b)
+        private void OnTreeListClick(object sender, EventArgs e)
         {
         }
-        private void OnTreeListEnter(object a, EventArgs b)
+        private void OnTreeListEnter(object sender, EventArgs e)
         {
         }
-        private void OnTreeListLeave(object a, EventArgs b)
+        private void OnTreeListLeave(object sender, EventArgs e)
         {
         }
-        private void OnTreeListResize(object a, EventArgs b)
+        private void OnTreeListResize(object sender, EventArgs e)
         {
         }
-        private void OnPanelMouseDown(object a, MouseEventArgs b)
+        private void OnPanelMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnPanelMouseMove(object a, MouseEventArgs b)
+        private void OnPanelMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnPanelMouseUp(object a, MouseEventArgs b)
+        private void OnPanelMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnPanelMouseClick(object a, MouseEventArgs b)
+        private void OnPanelMouseClick(object sender, MouseEventArgs e)
         {
         }
         public void xsizechanged(bool iscont)
         {
         }
-        private void OnViewOption1Click(object a, EventArgs b)
+        private void OnViewOption1Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption2Click(object a, EventArgs b)
+        private void OnViewOption2Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption3Click(object a, EventArgs b)
+        private void OnViewOption3Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption4Click(object a, EventArgs b)
+        private void OnViewOption4Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption5Click(object a, EventArgs b)
+        private void OnViewOption5Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption6Click(object a, EventArgs b)
+        private void OnViewOption6Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption7Click(object a, EventArgs b)
+        private void OnViewOption7Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption8Click(object a, EventArgs b)
+        private void OnViewOption8Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption9Click(object a, EventArgs b)
+        private void OnViewOption9Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption10Click(object a, EventArgs b)
+        private void OnViewOption10Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption11Click(object a, EventArgs b)
+        private void OnViewOption11Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption12Click(object a, EventArgs b)
+        private void OnViewOption12Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption13Click(object a, EventArgs b)
+        private void OnViewOption13Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption14Click(object a, EventArgs b)
+        private void OnViewOption14Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption15Click(object a, EventArgs b)
+        private void OnViewOption15Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption16Click(object a, EventArgs b)
+        private void OnViewOption16Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption17Click(object a, EventArgs b)
+        private void OnViewOption17Click(object sender, EventArgs e)
         {
         }
-        private void OnViewOption18Click(object a, EventArgs b)
+        private void OnViewOption18Click(object sender, EventArgs e)
         {
         }
-        private void OnViewCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnViewCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxGridCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxGridCellEnter(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxGridCellEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxGridCellLeave(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxGridCellLeave(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void setcurcolor(DataGridView dgv)
@@ -2369,64 +2369,64 @@ namespace ProjectCostCalculator
         public void setcurcolordezj(int row)
         {
         }
-        private void OnTotalMouseMove(object a, MouseEventArgs b)
+        private void OnTotalMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnTotalMouseDown(object a, MouseEventArgs b)
+        private void OnTotalMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnMainMaterialQtyMouseMove(object a, MouseEventArgs b)
+        private void OnMainMaterialQtyMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnMainMaterialQtyMouseDown(object a, MouseEventArgs b)
+        private void OnMainMaterialQtyMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnMainMaterialFeeMouseMove(object a, MouseEventArgs b)
+        private void OnMainMaterialFeeMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnMainMaterialFeeMouseDown(object a, MouseEventArgs b)
+        private void OnMainMaterialFeeMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnUnpricedMaterialMouseMove(object a, MouseEventArgs b)
+        private void OnUnpricedMaterialMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnUnpricedMaterialMouseDown(object a, MouseEventArgs b)
+        private void OnUnpricedMaterialMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnListGljLeave(object a, EventArgs b)
+        private void OnListGljLeave(object sender, EventArgs e)
         {
         }
-        private void OnListFeatureLeave(object a, EventArgs b)
+        private void OnListFeatureLeave(object sender, EventArgs e)
         {
         }
-        private void OnListFeatureCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnListFeatureCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnExplainScroll(object a, EventArgs b)
+        private void OnExplainScroll(object sender, EventArgs e)
         {
         }
-        private void OnExplainResize(object a, EventArgs b)
+        private void OnExplainResize(object sender, EventArgs e)
         {
         }
-        private void OnRationColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnRationColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnRationMouseMove(object a, MouseEventArgs b)
+        private void OnRationMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnGridDataError(object a, DataGridViewDataErrorEventArgs b)
+        private void OnGridDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnSettlementSequenceCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnSettlementSequenceCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSettlementCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnSettlementCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnSettlementCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnSettlementCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSettlementClick(object a, EventArgs b)
+        private void OnSettlementClick(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -2435,20 +2435,20 @@ namespace ProjectCostCalculator
         public void cxjs_Click(object sender, EventArgs e)
         {
         }
-        private void OnSearchKeyDown(object a, KeyEventArgs b)
+        private void OnSearchKeyDown(object sender, KeyEventArgs e)
         {
         }
         private bool MatchCaseSensitive(string a, bool b, ref bool c)
         {
             return true;
         }
-        private void OnPreviewClick(object a, EventArgs b)
+        private void OnPreviewClick(object sender, EventArgs e)
         {
         }
-        private void OnPreviewEnter(object a, EventArgs b)
+        private void OnPreviewEnter(object sender, EventArgs e)
         {
         }
-        private void OnPreviewLeave(object a, EventArgs b)
+        private void OnPreviewLeave(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -2463,70 +2463,70 @@ namespace ProjectCostCalculator
         public void isftms()
         {
         }
-        private void OnFontTestClick(object a, EventArgs b)
+        private void OnFontTestClick(object sender, EventArgs e)
         {
         }
-        private void OnSwitchPartClick(object a, EventArgs b)
+        private void OnSwitchPartClick(object sender, EventArgs e)
         {
         }
-        private void OnButtonMouseUp(object a, MouseEventArgs b)
+        private void OnButtonMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnColumnMoveMouseDown(object a, MouseEventArgs b)
+        private void OnColumnMoveMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnMoveMouseMove(object a, MouseEventArgs b)
+        private void OnMoveMouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void OnMoveMouseUp(object a, MouseEventArgs b)
+        private void OnMoveMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnMoveMouseDown(object a, MouseEventArgs b)
+        private void OnMoveMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnSwitchButtonClick(object a, EventArgs b)
+        private void OnSwitchButtonClick(object sender, EventArgs e)
         {
         }
-        private void OnSwitchButtonLeave(object a, EventArgs b)
+        private void OnSwitchButtonLeave(object sender, EventArgs e)
         {
         }
-        private void OnLayoutClick(object a, EventArgs b)
+        private void OnLayoutClick(object sender, EventArgs e)
         {
         }
-        private void OnCursorEnter(object a, EventArgs b)
+        private void OnCursorEnter(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption1Click(object a, EventArgs b)
+        private void OnLayoutOption1Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption2Click(object a, EventArgs b)
+        private void OnLayoutOption2Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption3Click(object a, EventArgs b)
+        private void OnLayoutOption3Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption4Click(object a, EventArgs b)
+        private void OnLayoutOption4Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption5Click(object a, EventArgs b)
+        private void OnLayoutOption5Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutOption6Click(object a, EventArgs b)
+        private void OnLayoutOption6Click(object sender, EventArgs e)
         {
         }
-        private void OnLayoutColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnLayoutColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnLayoutMouseDown(object a, MouseEventArgs b)
+        private void OnLayoutMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnSmartRationLeave(object a, EventArgs b)
+        private void OnSmartRationLeave(object sender, EventArgs e)
         {
         }
-        private void OnSmartRationMouseDown(object a, MouseEventArgs b)
+        private void OnSmartRationMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnSmartRationClick(object a, EventArgs b)
+        private void OnSmartRationClick(object sender, EventArgs e)
         {
         }
         /// <summary>
@@ -2541,34 +2541,34 @@ namespace ProjectCostCalculator
         public void xsdq_Click(object sender, EventArgs e)
         {
         }
-        private void OnFbfxDataError(object a, DataGridViewDataErrorEventArgs b)
+        private void OnFbfxDataError(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnRationCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnRationCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxVisibilityCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxVisibilityCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
         public void getqddata(int index)
         {
         }
-        private void OnListDataCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnListDataCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnListDataCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnListDataCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void LoadListData(int a)
         {
         }
-        private void OnSwitchParamCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnSwitchParamCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnSwitchParamMouseDown(object a, MouseEventArgs b)
+        private void OnSwitchParamMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnSwitchParamClick(object a, EventArgs b)
+        private void OnSwitchParamClick(object sender, EventArgs e)
         {
         }
         public void zdtdegcdy(int RowIndex)
@@ -2581,166 +2581,166 @@ namespace ProjectCostCalculator
         public void zdtdegcdyqb(int RowIndex, bool isbhqd)
         {
         }
-        private void OnPassRightCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnPassRightCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnSubItemStateMouseDown(object a, MouseEventArgs b)
+        private void OnSubItemStateMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnRationMainMouseDown(object a, MouseEventArgs b)
+        private void OnRationMainMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnColumnToRow(object a, DataGridViewColumnEventArgs b)
+        private void OnColumnToRow(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnAllocateMouseUp(object a, MouseEventArgs b)
+        private void OnAllocateMouseUp(object sender, MouseEventArgs e)
         {
         }
         public void setwindows()
         {
         }
-        private void OnWindowsClick(object a, EventArgs b)
+        private void OnWindowsClick(object sender, EventArgs e)
         {
         }
-        private void OnSplit5Moved(object a, SplitterEventArgs b)
+        private void OnSplit5Moved(object sender, SplitterEventArgs e)
         {
         }
-        private void OnSplit3Moved(object a, SplitterEventArgs b)
+        private void OnSplit3Moved(object sender, SplitterEventArgs e)
         {
         }
-        private void OnActivateClick(object a, EventArgs b)
+        private void OnActivateClick(object sender, EventArgs e)
         {
         }
-        private void OnActivateLeave(object a, EventArgs b)
+        private void OnActivateLeave(object sender, EventArgs e)
         {
         }
-        private void OnSplitTestMoved(object a, SplitterEventArgs b)
+        private void OnSplitTestMoved(object sender, SplitterEventArgs e)
         {
         }
-        private void OnRationHeaderLoad(object a, EventArgs b)
+        private void OnRationHeaderLoad(object sender, EventArgs e)
         {
         }
-        private void OnRationDynamicCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnRationDynamicCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnDataError1(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError1(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError2(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError2(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError3(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError3(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError4(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError4(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError5(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError5(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError6(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError6(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError7(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError7(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError8(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError8(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError9(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError9(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError10(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError10(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError11(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError11(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError12(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError12(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError13(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError13(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError14(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError14(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
-        private void OnDataError15(object a, DataGridViewDataErrorEventArgs b)
+        private void OnDataError15(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
         /// <summary>
         /// 删除箭头和虚线
         /// </summary>
-        private void OnRemoveArrowsClick(object a, EventArgs b)
+        private void OnRemoveArrowsClick(object sender, EventArgs e)
         {
         }
-        private void OnAddCommonGljClick(object a, EventArgs b)
+        private void OnAddCommonGljClick(object sender, EventArgs e)
         {
         }
-        private void OnDeleteInsertKeyDown(object a, KeyEventArgs b)
+        private void OnDeleteInsertKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnFeatureStretch(object a, EventArgs b)
+        private void OnFeatureStretch(object sender, EventArgs e)
         {
         }
         public void setrtbProFeatures(string xmtz)
         {
         }
-        private void OnEditorKeyDown1(object a, KeyEventArgs b)
+        private void OnEditorKeyDown1(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown2(object a, KeyEventArgs b)
+        private void OnEditorKeyDown2(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown3(object a, KeyEventArgs b)
+        private void OnEditorKeyDown3(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown4(object a, KeyEventArgs b)
+        private void OnEditorKeyDown4(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown5(object a, KeyEventArgs b)
+        private void OnEditorKeyDown5(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown6(object a, KeyEventArgs b)
+        private void OnEditorKeyDown6(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown7(object a, KeyEventArgs b)
+        private void OnEditorKeyDown7(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown8(object a, KeyEventArgs b)
+        private void OnEditorKeyDown8(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown9(object a, KeyEventArgs b)
+        private void OnEditorKeyDown9(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown10(object a, KeyEventArgs b)
+        private void OnEditorKeyDown10(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown11(object a, KeyEventArgs b)
+        private void OnEditorKeyDown11(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown12(object a, KeyEventArgs b)
+        private void OnEditorKeyDown12(object sender, KeyEventArgs e)
         {
         }
-        private void OnEditorKeyDown13(object a, KeyEventArgs b)
+        private void OnEditorKeyDown13(object sender, KeyEventArgs e)
         {
         }
-        private void OnColumnSort(object a, DataGridViewColumnEventArgs b)
+        private void OnColumnSort(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnUpperGljMouseDown(object a, MouseEventArgs b)
+        private void OnUpperGljMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnFbfxDoubleClick(object a, EventArgs b)
+        private void OnFbfxDoubleClick(object sender, EventArgs e)
         {
         }
-        private void OnDrawingAdjustClick(object a, EventArgs b)
+        private void OnDrawingAdjustClick(object sender, EventArgs e)
         {
         }
-        private void OnLeftMenuClick(object a, EventArgs b)
+        private void OnLeftMenuClick(object sender, EventArgs e)
         {
         }
-        private void OnLeftMenuLeave(object a, EventArgs b)
+        private void OnLeftMenuLeave(object sender, EventArgs e)
         {
         }
         private void SelectLeftMenu(int a)
@@ -2749,58 +2749,58 @@ namespace ProjectCostCalculator
         private void ResetLeftMenu(int a)
         {
         }
-        private void OnSmartSwitchClick(object a, EventArgs b)
+        private void OnSmartSwitchClick(object sender, EventArgs e)
         {
         }
-        private void OnSmartSwitchLeave(object a, EventArgs b)
+        private void OnSmartSwitchLeave(object sender, EventArgs e)
         {
         }
-        private void OnSmartKeyDown(object a, KeyEventArgs b)
+        private void OnSmartKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnSmartRationSwitch(object a, EventArgs b)
+        private void OnSmartRationSwitch(object sender, EventArgs e)
         {
         }
-        private void OnSmartRationEnter(object a, EventArgs b)
+        private void OnSmartRationEnter(object sender, EventArgs e)
         {
         }
-        private void OnSavedGljSelectCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnSavedGljSelectCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGcnrEnter(object a, EventArgs b)
+        private void OnGcnrEnter(object sender, EventArgs e)
         {
         }
-        private void OnGcnrLeave(object a, EventArgs b)
+        private void OnGcnrLeave(object sender, EventArgs e)
         {
         }
         public void setxmtzgcnr(string gcnr, DataGridView dgv, int row)
         {
         }
-        private void OnGcnrCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnGcnrCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGcnrClick(object a, EventArgs b)
+        private void OnGcnrClick(object sender, EventArgs e)
         {
         }
-        private void OnGcnrCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnGcnrCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGcnrCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnGcnrCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnGcnrCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnGcnrCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnGcnrTextChanged(object a, EventArgs b)
+        private void OnGcnrTextChanged(object sender, EventArgs e)
         {
         }
-        private void OnGcnrApply(object a, EventArgs b)
+        private void OnGcnrApply(object sender, EventArgs e)
         {
         }
-        private void OnGcnrCellDoubleClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnGcnrCellDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnComboDrawItem(object a, DrawItemEventArgs b)
+        private void OnComboDrawItem(object sender, DrawItemEventArgs e)
         {
         }
         public void setupaszcsb(string type, DataGridView dgv)
@@ -2817,13 +2817,13 @@ namespace ProjectCostCalculator
         {
             return null;
         }
-        private void OnCsbClick(object a, EventArgs b)
+        private void OnCsbClick(object sender, EventArgs e)
         {
         }
-        private void OnCsbEnter(object a, EventArgs b)
+        private void OnCsbEnter(object sender, EventArgs e)
         {
         }
-        private void OnCsbLeave(object a, EventArgs b)
+        private void OnCsbLeave(object sender, EventArgs e)
         {
         }
         public void flpx(int index, DataGridView dgv_Fbfx_x)
@@ -2832,13 +2832,13 @@ namespace ProjectCostCalculator
         public void getdtfbfx(int index, DataGridView dgv_Fbfx)
         {
         }
-        private void OnFbfxTableCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnFbfxTableCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnFbfxTableEnter(object a, EventArgs b)
+        private void OnFbfxTableEnter(object sender, EventArgs e)
         {
         }
-        private void OnFbfxTableLeave(object a, EventArgs b)
+        private void OnFbfxTableLeave(object sender, EventArgs e)
         {
         }
         public void setfgvvisivle(DataGridView dgv_Fbfx)
@@ -2847,52 +2847,52 @@ namespace ProjectCostCalculator
         public void setfgvvisivle(DataTable dgv_Fbfx)
         {
         }
-        private void OnVisibilityClick(object a, EventArgs b)
+        private void OnVisibilityClick(object sender, EventArgs e)
         {
         }
-        private void OnVisibilityEnter(object a, EventArgs b)
+        private void OnVisibilityEnter(object sender, EventArgs e)
         {
         }
-        private void OnVisibilityLeave(object a, EventArgs b)
+        private void OnVisibilityLeave(object sender, EventArgs e)
         {
         }
-        private void OnVisibilityKeyDown(object a, KeyEventArgs b)
+        private void OnVisibilityKeyDown(object sender, KeyEventArgs e)
         {
         }
         public void settabcontrol()
         {
         }
-        private void OnTabMouseDown(object a, MouseEventArgs b)
+        private void OnTabMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnTabCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnTabCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnTabClick(object a, EventArgs b)
+        private void OnTabClick(object sender, EventArgs e)
         {
         }
-        private void OnTabCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnTabCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnTabKeyDown(object a, KeyEventArgs b)
+        private void OnTabKeyDown(object sender, KeyEventArgs e)
         {
         }
-        private void OnTabColumnWidthChanged(object a, DataGridViewColumnEventArgs b)
+        private void OnTabColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
         }
-        private void OnTabMouseUp(object a, MouseEventArgs b)
+        private void OnTabMouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void OnConditionClick(object a, EventArgs b)
+        private void OnConditionClick(object sender, EventArgs e)
         {
         }
-        private void OnConditionEnter(object a, EventArgs b)
+        private void OnConditionEnter(object sender, EventArgs e)
         {
         }
-        private void OnConditionLeave(object a, EventArgs b)
+        private void OnConditionLeave(object sender, EventArgs e)
         {
         }
-        private void OnConditionChanged(object a, EventArgs b)
+        private void OnConditionChanged(object sender, EventArgs e)
         {
         }
         public void settiaojianstart()
@@ -2907,31 +2907,31 @@ namespace ProjectCostCalculator
         public void setgridheaderc()
         {
         }
-        private void OnHeaderClick(object a, EventArgs b)
+        private void OnHeaderClick(object sender, EventArgs e)
         {
         }
-        private void OnHeaderEnter(object a, EventArgs b)
+        private void OnHeaderEnter(object sender, EventArgs e)
         {
         }
-        private void OnHeaderLeave(object a, EventArgs b)
+        private void OnHeaderLeave(object sender, EventArgs e)
         {
         }
-        private void OnHeaderCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnHeaderCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetClick(object a, EventArgs b)
+        private void OnBudgetClick(object sender, EventArgs e)
         {
         }
-        private void OnBudgetEnter(object a, EventArgs b)
+        private void OnBudgetEnter(object sender, EventArgs e)
         {
         }
-        private void OnBudgetLeave(object a, EventArgs b)
+        private void OnBudgetLeave(object sender, EventArgs e)
         {
         }
-        private void OnBudgetCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetChanged(object a, EventArgs b)
+        private void OnBudgetChanged(object sender, EventArgs e)
         {
         }
         public void setjbysde(DataTable jbde)
@@ -2940,37 +2940,37 @@ namespace ProjectCostCalculator
         public void settabtjbys()
         {
         }
-        private void OnBudgetRationCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetRationCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetRationClick(object a, EventArgs b)
+        private void OnBudgetRationClick(object sender, EventArgs e)
         {
         }
-        private void OnBudgetRationCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetRationCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetRationLeave(object a, EventArgs b)
+        private void OnBudgetRationLeave(object sender, EventArgs e)
         {
         }
-        private void OnBudgetGljCellClick(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetGljCellClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetGljCellValueChanged(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetGljCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetGljCellMouseClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnBudgetGljCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnBudgetGljCellDoubleClick(object a, DataGridViewCellMouseEventArgs b)
+        private void OnBudgetGljCellDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
-        private void OnBudgetGljCellEndEdit(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetGljCellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void OnBudgetGljClick(object a, EventArgs b)
+        private void OnBudgetGljClick(object sender, EventArgs e)
         {
         }
-        private void OnBudgetGljCellEnter(object a, DataGridViewCellEventArgs b)
+        private void OnBudgetGljCellEnter(object sender, DataGridViewCellEventArgs e)
         {
         }
         private void LoadBudgetRow(int a)
@@ -2979,28 +2979,28 @@ namespace ProjectCostCalculator
         public void setsljbys(DataGridView dgv, int RowIndex)
         {
         }
-        private void OnBudgetQtyClick(object a, EventArgs b)
+        private void OnBudgetQtyClick(object sender, EventArgs e)
         {
         }
-        private void OnBudgetQtyLeave(object a, EventArgs b)
+        private void OnBudgetQtyLeave(object sender, EventArgs e)
         {
         }
-        private void OnBudgetQtyMouseDown(object a, MouseEventArgs b)
+        private void OnBudgetQtyMouseDown(object sender, MouseEventArgs e)
         {
         }
-        private void OnCalcFeeClick(object a, EventArgs b)
+        private void OnCalcFeeClick(object sender, EventArgs e)
         {
         }
         public void initialGetCalcFeeTable()
         {
         }
-        private void OnCalcFeeLeave(object a, EventArgs b)
+        private void OnCalcFeeLeave(object sender, EventArgs e)
         {
         }
         public void Setxmtzhsneheight()
         {
         }
-        private void OnFeatureHeightChanged(object a, EventArgs b)
+        private void OnFeatureHeightChanged(object sender, EventArgs e)
         {
         }
 
