@@ -53,52 +53,52 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtl(object a, EventArgs b)
+        private void mtl(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtm(object a, EventArgs b)
+        private void mtm(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtn(object a, EventArgs b)
+        private void mtn(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mto(object a, EventArgs b)
+        private void mto(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtp(object a, EventArgs b)
+        private void mtp(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtq(object a, EventArgs b)
+        private void mtq(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtr(object a, EventArgs b)
+        private void mtr(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mts(object a, EventArgs b)
+        private void mts(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtt(object a, EventArgs b)
+        private void mtt(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtu(object a, EventArgs b)
+        private void mtu(object sender, EventArgs e)
         {
         }
 
@@ -131,32 +131,32 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtv(object a, EventArgs b)
+        private void mtv(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtw(object a, EventArgs b)
+        private void mtw(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtx(object a, EventArgs b)
+        private void mtx(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mty(object a, EventArgs b)
+        private void mty(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mtz(object a, EventArgs b)
+        private void mtz(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mua(object a, EventArgs b)
+        private void mua(object sender, EventArgs e)
         {
         }
 
@@ -166,37 +166,37 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mub(object a, KeyEventArgs b)
+        private void mub(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muc(object a, KeyEventArgs b)
+        private void muc(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mud(object a, KeyEventArgs b)
+        private void mud(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mue(object a, KeyEventArgs b)
+        private void mue(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muf(object a, KeyEventArgs b)
+        private void muf(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mug(object a, KeyEventArgs b)
+        private void mug(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muh(object a, KeyEventArgs b)
+        private void muh(object sender, KeyEventArgs e)
         {
         }
 
@@ -211,22 +211,22 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mui(object a, KeyEventArgs b)
+        private void mui(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muj(object a, KeyEventArgs b)
+        private void muj(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muk(object a, EventArgs b)
+        private void muk(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mul(object a, EventArgs b)
+        private void mul(object sender, EventArgs e)
         {
         }
 
@@ -254,27 +254,27 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mum(object a, LayoutEventArgs b)
+        private void mum(object sender, LayoutEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mun(object a, EventArgs b)
+        private void mun(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muo(object a, EventArgs b)
+        private void muo(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mup(object a, EventArgs b)
+        private void mup(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muq(object a, EventArgs b)
+        private void muq(object sender, EventArgs e)
         {
         }
 
@@ -312,187 +312,187 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muu(object a, DataGridViewCellEventArgs b)
+        private void muu(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muv(object a, DataGridViewCellEventArgs b)
+        private void muv(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muw(object a, DataGridViewCellEventArgs b)
+        private void muw(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mux(object a, DataGridViewCellEventArgs b)
+        private void mux(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muy(object a, EventArgs b)
+        private void muy(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void muz(object a, EventArgs b)
+        private void muz(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mva(object a, EventArgs b)
+        private void mva(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvb(object a, EventArgs b)
+        private void mvb(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvc(object a, EventArgs b)
+        private void mvc(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvd(object a, EventArgs b)
+        private void mvd(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mve(object a, EventArgs b)
+        private void mve(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvf(object a, EventArgs b)
+        private void mvf(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvg(object a, EventArgs b)
+        private void mvg(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvh(object a, EventArgs b)
+        private void mvh(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvi(object a, EventArgs b)
+        private void mvi(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvj(object a, EventArgs b)
+        private void mvj(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvk(object a, EventArgs b)
+        private void mvk(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvl(object a, EventArgs b)
+        private void mvl(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvm(object a, EventArgs b)
+        private void mvm(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvn(object a, EventArgs b)
+        private void mvn(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvo(object a, EventArgs b)
+        private void mvo(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvp(object a, EventArgs b)
+        private void mvp(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvq(object a, EventArgs b)
+        private void mvq(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvr(object a, EventArgs b)
+        private void mvr(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvs(object a, EventArgs b)
+        private void mvs(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvt(object a, EventArgs b)
+        private void mvt(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvu(object a, EventArgs b)
+        private void mvu(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvv(object a, EventArgs b)
+        private void mvv(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvw(object a, EventArgs b)
+        private void mvw(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvx(object a, EventArgs b)
+        private void mvx(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvy(object a, EventArgs b)
+        private void mvy(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mvz(object a, EventArgs b)
+        private void mvz(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwa(object a, EventArgs b)
+        private void mwa(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwb(object a, MouseEventArgs b)
+        private void mwb(object sender, MouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwc(object a, MouseEventArgs b)
+        private void mwc(object sender, MouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwd(object a, System.EventArgs b)
+        private void mwd(object sender, System.EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwe(object a, EventArgs b)
+        private void mwe(object sender, EventArgs e)
         {
         }
 
@@ -502,7 +502,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwg(object a, EventArgs b)
+        private void mwg(object sender, EventArgs e)
         {
         }
 
@@ -512,7 +512,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwi(object a, EventArgs b)
+        private void mwi(object sender, EventArgs e)
         {
         }
 
@@ -522,7 +522,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwk(object a, EventArgs b)
+        private void mwk(object sender, EventArgs e)
         {
         }
 
@@ -532,7 +532,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwm(object a, EventArgs b)
+        private void mwm(object sender, EventArgs e)
         {
         }
 
@@ -542,37 +542,37 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwo(object a, System.Windows.Forms.KeyEventArgs b)
+        private void mwo(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwp(object a, DataGridViewCellEventArgs b)
+        private void mwp(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwq(object a, EventArgs b)
+        private void mwq(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwr(object a, MouseEventArgs b)
+        private void mwr(object sender, MouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mws(object a, DataGridViewCellEventArgs b)
+        private void mws(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwt(object a, DataGridViewCellEventArgs b)
+        private void mwt(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwu(object a, DataGridViewCellEventArgs b)
+        private void mwu(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -581,72 +581,72 @@ namespace ProjectCostCalculator
         /// set. Because the event is handled, the grid does not show its default error dialog.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwv(object a, DataGridViewDataErrorEventArgs b)
+        private void mwv(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mww(object a, DataGridViewDataErrorEventArgs b)
+        private void mww(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwx(object a, DataGridViewDataErrorEventArgs b)
+        private void mwx(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwy(object a, DataGridViewDataErrorEventArgs b)
+        private void mwy(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mwz(object a, DataGridViewDataErrorEventArgs b)
+        private void mwz(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxa(object a, DataGridViewDataErrorEventArgs b)
+        private void mxa(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxb(object a, DataGridViewDataErrorEventArgs b)
+        private void mxb(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxc(object a, DataGridViewDataErrorEventArgs b)
+        private void mxc(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxd(object a, DataGridViewDataErrorEventArgs b)
+        private void mxd(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxe(object a, DataGridViewDataErrorEventArgs b)
+        private void mxe(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxf(object a, DataGridViewDataErrorEventArgs b)
+        private void mxf(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxg(object a, EventArgs b)
+        private void mxg(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxh(object a, EventArgs b)
+        private void mxh(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxi(object a, DataGridViewCellEventArgs b)
+        private void mxi(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -659,12 +659,12 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxj(object a, EventArgs b)
+        private void mxj(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxk(object a, EventArgs b)
+        private void mxk(object sender, EventArgs e)
         {
         }
 
@@ -674,32 +674,32 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxl(object a, EventArgs b)
+        private void mxl(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxm(object a, KeyEventArgs b)
+        private void mxm(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxn(object a, KeyEventArgs b)
+        private void mxn(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxo(object a, KeyEventArgs b)
+        private void mxo(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxp(object a, KeyEventArgs b)
+        private void mxp(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxq(object a, EventArgs b)
+        private void mxq(object sender, EventArgs e)
         {
         }
 
@@ -709,7 +709,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxs(object a, EventArgs b)
+        private void mxs(object sender, EventArgs e)
         {
         }
 
@@ -719,17 +719,17 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxt(object a, EventArgs b)
+        private void mxt(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxu(object a, EventArgs b)
+        private void mxu(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxv(object a, EventArgs b)
+        private void mxv(object sender, EventArgs e)
         {
         }
 
@@ -745,22 +745,22 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxw(object a, DataGridViewCellMouseEventArgs b)
+        private void mxw(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxx(object a, MouseEventArgs b)
+        private void mxx(object sender, MouseEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxy(object a, DataGridViewCellEventArgs b)
+        private void mxy(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mxz(object a, DataGridViewCellEventArgs b)
+        private void mxz(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -774,27 +774,27 @@ namespace ProjectCostCalculator
         /// during DragEnter and DragOver, and with None no drop is accepted.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mya(object a, DragEventArgs b)
+        private void mya(object sender, DragEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myb(object a, DragEventArgs b)
+        private void myb(object sender, DragEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myc(object a, EventArgs b)
+        private void myc(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myd(object a, DataGridViewCellEventArgs b)
+        private void myd(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mye(object a, DataGridViewCellEventArgs b)
+        private void mye(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -808,22 +808,22 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myg(object a, DataGridViewCellEventArgs b)
+        private void myg(object sender, DataGridViewCellEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myh(object a, KeyEventArgs b)
+        private void myh(object sender, KeyEventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myi(object a, EventArgs b)
+        private void myi(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myj(object a, DataGridViewDataErrorEventArgs b)
+        private void myj(object sender, DataGridViewDataErrorEventArgs e)
         {
         }
     }
