@@ -25,7 +25,7 @@ namespace ProjectCostCalculator
         {
         }
 
-        private void Mink_Click_1(object sender, EventArgs e)
+        private void tabClient_Click(object sender, EventArgs e)
         {
 
         }
@@ -34,7 +34,7 @@ namespace ProjectCostCalculator
         /// Draws each tab header's text itself, which is why the tab control must be in owner-draw
         /// mode for this handler to have any effect.
         /// </summary>
-        private void Mink_DrawItem(object sender, DrawItemEventArgs e)
+        private void tabClient_DrawItem(object sender, DrawItemEventArgs e)
         {
             // e.Index is the position of the header being painted in tabClient. It is valid only
             // while the tab collection is not changed during painting.
@@ -68,7 +68,6 @@ namespace ProjectCostCalculator
         /// </summary>
         private void AddItem()
         {
-            System.Drawing.Size mytabsizer = new System.Drawing.Size();
             Erp_AllTabPage_UserCtrl_1.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
             Erp_AllTabPage_UserCtrl_2.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
             Erp_AllTabPage_UserCtrl_3.Size = ProjectCost_Main_ProjectAttribute_grid.TabPages.Size;
@@ -367,7 +366,7 @@ namespace ProjectCostCalculator
         {
             // GROUP BY gives one row per distinct pointno, so duplicate point numbers in
             // MeasureTwo appear only once.
-            DataTable mea_load = cmd.caltalinDataTable("SELECT pointno FROM MeasureTwo GROUP BY pointno");
+            cmd.caltalinDataTable("SELECT pointno FROM MeasureTwo GROUP BY pointno");
         }
 
         private string getsql(string tabname,string key,ref SQLiteCommand cmd)
