@@ -142,9 +142,9 @@ namespace ProjectCostCalculator
             // cjwc is set to "0" only on this path; the string constructor leaves it null and
             // leaves dgv_Project unset.
             this.cjwc = "0";
-            // victor is called here in place of InitializeComponent, and it has to run before any
-            // handler is attached.
-            this.victor();
+            // InitializeComponent is called here, and it has to run before any handler is
+            // attached.
+            this.InitializeComponent();
             this.dgv_JzProject.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_JzProject_CellDoubleClick);
             this.dgv_JzProject.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgv_JzProject_ColumnHeaderMouseClick);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
@@ -161,7 +161,7 @@ namespace ProjectCostCalculator
         public BravadexJgxx(string type)
         {
             base.Load += new EventHandler(this.BravadexJgxx_Load);
-            this.victor();
+            this.InitializeComponent();
             this.dgv_JzProject.CellDoubleClick += new DataGridViewCellEventHandler(this.dgv_JzProject_CellDoubleClick);
             this.dgv_JzProject.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgv_JzProject_ColumnHeaderMouseClick);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
@@ -263,7 +263,7 @@ namespace ProjectCostCalculator
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void victor()
+        private void InitializeComponent()
         {
             this.splitContainer1 = new SplitContainer();
             this.dgv_bravadex_jg = new DataGridView();
