@@ -136,19 +136,19 @@ namespace ProjectCostCalculator
             // here. Each handler builds a fresh DataView over the whole table and replaces the
             // grid's DataSource, so filters from different boxes never combine; the box changed
             // last decides the rows shown.
-            DataView exp_D = new DataView(this.ds_x.Tables[this.tableName]);
+            DataView filtered = new DataView(this.ds_x.Tables[this.tableName]);
             if (this.checkBox1.Checked)
             {
                 // Keeps only rows whose ZGC equals -418. Rows with a null ZGC fail the comparison
                 // and are hidden.
-                exp_D.RowFilter = "ZGC=-418";
-                this.dataGridView1.DataSource = exp_D;
+                filtered.RowFilter = "ZGC=-418";
+                this.dataGridView1.DataSource = filtered;
             }
             else
             {
-                DataView exp_6F = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_6F.RowFilter = "";
-                this.dataGridView1.DataSource = exp_6F;
+                DataView unfiltered = new DataView(this.ds_x.Tables[this.tableName]);
+                unfiltered.RowFilter = "";
+                this.dataGridView1.DataSource = unfiltered;
             }
         }
 
@@ -168,37 +168,37 @@ namespace ProjectCostCalculator
 
         private void CheckBox3_CheckedChanged(object sender, EventArgs e)
         {
-            DataView exp_D = new DataView(this.ds_x.Tables[this.tableName]);
+            DataView filtered = new DataView(this.ds_x.Tables[this.tableName]);
             if (this.checkBox3.Checked)
             {
                 // Keeps rows whose ZGC is not -418. A null ZGC also fails this comparison, so
                 // those rows are dropped by both this filter and the equality filter.
-                exp_D.RowFilter = "ZGC<>-418";
-                this.dataGridView1.DataSource = exp_D;
+                filtered.RowFilter = "ZGC<>-418";
+                this.dataGridView1.DataSource = filtered;
             }
             else
             {
-                DataView exp_6F = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_6F.RowFilter = "";
-                this.dataGridView1.DataSource = exp_6F;
+                DataView unfiltered = new DataView(this.ds_x.Tables[this.tableName]);
+                unfiltered.RowFilter = "";
+                this.dataGridView1.DataSource = unfiltered;
             }
         }
 
         private void CheckBox4_CheckedChanged(object sender, EventArgs e)
         {
-            DataView exp_D = new DataView(this.ds_x.Tables[this.tableName]);
+            DataView filtered = new DataView(this.ds_x.Tables[this.tableName]);
             if (this.checkBox4.Checked)
             {
                 // Both conditions must hold, so a row with a null or non-positive ZGC2 is hidden
                 // even when its ZGC differs from -418.
-                exp_D.RowFilter = "ZGC<>-418 and ZGC2>0";
-                this.dataGridView1.DataSource = exp_D;
+                filtered.RowFilter = "ZGC<>-418 and ZGC2>0";
+                this.dataGridView1.DataSource = filtered;
             }
             else
             {
-                DataView exp_80 = new DataView(this.ds_x.Tables[this.tableName]);
-                exp_80.RowFilter = "";
-                this.dataGridView1.DataSource = exp_80;
+                DataView unfiltered = new DataView(this.ds_x.Tables[this.tableName]);
+                unfiltered.RowFilter = "";
+                this.dataGridView1.DataSource = unfiltered;
             }
         }
 
