@@ -74,8 +74,7 @@ namespace ProjectCostCalculator
                                                 string cBool = "true";
                                                 System.Collections.Generic.List<string> filer = new System.Collections.Generic.List<string>();
                                                 string url = Application.StartupPath;
-                                                bool ok = false;
-                                                ok = ccs.DeCompressFile(Application.StartupPath + "\\spireexcel.zip", url, ref cBool, ref filer, "");
+                                                ccs.DeCompressFile(Application.StartupPath + "\\spireexcel.zip", url, ref cBool, ref filer, "");
                                                 try { QdRationOperater.Filedelete(Application.StartupPath + "\\spireexcel.zip"); }
                                                 catch { }
                                             }
@@ -131,7 +130,6 @@ namespace ProjectCostCalculator
                     {
                         Process current = Process.GetCurrentProcess();
                         string currentName = current.MainModule.ModuleName;
-                        string currentpath = current.MainModule.FileName;
                         string processName = Path.GetFileNameWithoutExtension(currentName);
                         Process[] array = Process.GetProcessesByName(processName);
 
@@ -800,7 +798,7 @@ namespace ProjectCostCalculator
                                 {
                                     if (!System.IO.File.Exists(Application.StartupPath + "\\doubleclick_doubleclick.txt"))
                                     {
-                                        bool bdd = AccessHelper.txtwrite(dpath, Application.StartupPath + "\\doubleclick_doubleclick.txt");
+                                        AccessHelper.txtwrite(dpath, Application.StartupPath + "\\doubleclick_doubleclick.txt");
                                     }
                                 }
                                 else
