@@ -5,7 +5,7 @@ namespace ProjectCostCalculator
 {
     /// <summary>
     /// The labour, material and machine dictionary behind the ration tree. Only the members
-    /// RationTree uses are declared; nothing tells what they write, so their bodies are empty.
+    /// RationTree uses are declared.
     /// </summary>
     public class GljDictionary
     {

@@ -6,7 +6,7 @@ namespace ProjectCostCalculator
 {
     /// <summary>
     /// The docked labour, material and machine tree pane. Only the members RationTree uses are
-    /// declared; nothing tells what they load, so their bodies are empty.
+    /// declared.
     /// </summary>
     public class GljTree : DockContent
     {
