@@ -71,7 +71,7 @@ namespace ProjectCostCalculator
             try
             {
                 InitializeComponent();
-                // Writes RVISION as 2016 before any field is set; the hn form writes 2019 for the
+                // Writes RVISION as 2016 before any field is set; the GT form writes 2019 for the
                 // same key.
                 SetAppsettingValue("RVISION", "2016");
                 gc_num = gc;
