@@ -135,8 +135,7 @@ namespace ProjectCostCalculator
             this.opf_Bqk.Multiselect = false;
             if (this.opf_Bqk.ShowDialog() == DialogResult.OK && this.opf_Bqk.FileName != "")
             {
-                string text = Path.GetFullPath(this.opf_Bqk.FileName);
-                this.tb_path_xls.Text = text;
+                this.tb_path_xls.Text = Path.GetFullPath(this.opf_Bqk.FileName);
             }
         }
 

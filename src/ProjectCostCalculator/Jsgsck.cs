@@ -90,10 +90,9 @@ namespace ProjectCostCalculator
                 // The DataSource is detached before the rows are removed and attached again
                 // afterwards.
                 this.dgv_formula.DataSource = null;
-                int num = this.dt_jsgsnr.Rows.Count - 1;
                 // Goes backwards so that RemoveAt does not shift rows that have not been checked
                 // yet.
-                for (int i = num; i >= 0; i--)
+                for (int i = this.dt_jsgsnr.Rows.Count - 1; i >= 0; i--)
                 {
                     if (this.dt_jsgsnr.Rows[i]["bdmc"].ToString() == "")
                     {

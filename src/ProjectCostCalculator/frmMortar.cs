@@ -194,8 +194,7 @@ namespace ProjectCostCalculator
             {
                 // EditedFormattedValue is read so a box ticked in a cell still being edited counts
                 // before the edit is committed.
-                bool flag = Convert.ToBoolean(this.dgv_mortar.Rows[i].Cells[0].EditedFormattedValue);
-                if (flag)
+                if (Convert.ToBoolean(this.dgv_mortar.Rows[i].Cells[0].EditedFormattedValue))
                 {
                     // A checked row with a null column 1 value reads as an empty name.
                     string text = Convert.ToString(this.dgv_mortar.Rows[i].Cells[1].Value);
