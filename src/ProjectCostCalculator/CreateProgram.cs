@@ -3,8 +3,7 @@ using System.Windows.Forms;
 namespace ProjectCostCalculator
 {
     /// <summary>
-    /// The form that opens the create-project and serial-number dialogs. Only its open instance
-    /// and the slot for the serial-number dialog survive.
+    /// The form that opens the create-project and serial-number dialogs.
     /// </summary>
     public class CreateProgram : Form
     {

@@ -23,8 +23,7 @@ namespace ProjectCostCalculator
         #endregion
 
         /// <summary>
-        /// These flags and fields are only assigned in the code here; sorting and area logic is not
-        /// shown.
+        /// These flags and fields are only assigned in the code here.
         /// </summary>
         bool _orderflag = false;     //排序标志
         public List<string> _title;

@@ -4,9 +4,8 @@ using System.Windows.Forms;
 namespace ProjectCostCalculator
 {
     /// <summary>
-    /// The sign-in dialog that Program.Main shows before the main window. Nothing in the project
-    /// tells what it checks, so it checks nothing: OK closes it with DialogResult.OK and Cancel
-    /// with DialogResult.Cancel.
+    /// The sign-in dialog that Program.Main shows before the main window. It checks nothing: OK
+    /// closes it with DialogResult.OK and Cancel with DialogResult.Cancel.
     /// </summary>
     public class LoginForm : Form
     {
