@@ -130,8 +130,7 @@ namespace ProjectCostCalculator
 		}
 
 		/// <summary>
-		/// Returning true marks every command key as handled, so shortcut keys and the context-menu
-		/// shortcuts are never processed by the base class.
+		/// No key is named for this window, so every key goes on to the base class.
 		/// </summary>
 		protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
 		{

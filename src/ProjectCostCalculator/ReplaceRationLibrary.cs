@@ -47,8 +47,7 @@ namespace ProjectCostCalculator
         }
 
         /// <summary>
-        /// Always reports the key as handled, as RationTree does, so the dialog's default key
-        /// processing never runs.
+        /// No key is named for this dialog, so every key goes on to the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
