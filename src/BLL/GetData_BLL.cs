@@ -193,7 +193,7 @@ namespace BLL
         /// <param name="connStr_de">连接定额库</param>
         /// <param name="connStr_gc">连接工程库</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public Model.ProjectAttribute GetGljDataByRation_Bll(Model.ProjectAttribute project, DataGridView gridName, string connStr_de, string connStr_gc, bool isctglj_isctglj, List<GljAttribute> ctglj_glj, ref DataTable dt_fbrcl)
+        public Model.ProjectAttribute GetGljDataByRation_Bll(Model.ProjectAttribute project, DataGridView gridName, string connStr_de, string connStr_gc, bool isctglj, List<GljAttribute> ctglj_glj, ref DataTable dt_fbrcl)
         {
             return default(ProjectAttribute);
         }

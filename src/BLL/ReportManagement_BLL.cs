@@ -132,12 +132,12 @@ namespace BLL
             reportDal.h9001(connectionString, ref dt_b01, sys, ref sum);
         }
         /// <summary>
-        /// index, cs2_cs2 and wat are all passed by reference. The data layer may update any of
+        /// index, cs2 and wat are all passed by reference. The data layer may update any of
         /// them, besides the table it returns.
         /// </summary>
-        public DataTable SouseReportBll(string connectionString,ref string index, ref System.Data.DataTable cs2_cs2,ref System.Data.DataTable wat)
+        public DataTable SouseReportBll(string connectionString,ref string index, ref System.Data.DataTable cs2,ref System.Data.DataTable wat)
         {
-            return reportDal.SouseReportBll(connectionString,ref index, ref cs2_cs2, ref wat);
+            return reportDal.SouseReportBll(connectionString,ref index, ref cs2, ref wat);
         }
         /// <summary>
         /// 建筑面积暂列金额及材料设备明细表

@@ -407,7 +407,7 @@ namespace DAL
         /// dt_fbrcl is not reassigned, and ctglj_glj is not read.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ProjectAttribute GetGljDataByRation_Dal(ProjectAttribute project, DataGridView grid, string connStr_de, string connStr_gc, bool isctglj_isctglj, List<GljAttribute> ctglj_glj, ref DataTable dt_fbrcl)
+        public ProjectAttribute GetGljDataByRation_Dal(ProjectAttribute project, DataGridView grid, string connStr_de, string connStr_gc, bool isctglj, List<GljAttribute> ctglj_glj, ref DataTable dt_fbrcl)
         {
             
             return null;
@@ -979,7 +979,7 @@ namespace DAL
             return 0m;
         }
         /// <summary>
-        /// dt_gljb_xyz is unchanged; null is returned.
+        /// dt_gljhz_xyz is unchanged; null is returned.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable getpersonnumberbb(string connectionString, ref DataTable dt_gljhz_xyz, SysConfig sys_x)
@@ -1496,15 +1496,15 @@ namespace DAL
         /// Null.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DataTable getcity_city_x()
+        public DataTable getcity_x()
         {
             return null;
         }
         /// <summary>
-        /// Null, not city_city.
+        /// Null, not city.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DataTable getcity_city_x_sc(DataTable city_city)
+        public DataTable getcity_x_sc(DataTable city)
         {
             return null;
         }

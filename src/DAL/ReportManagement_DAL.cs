@@ -39,7 +39,7 @@ namespace DAL
         {
         }
 
-        public DataTable SouseReportBll(string connectionString, ref string index, ref System.Data.DataTable cs2_cs2, ref System.Data.DataTable wat)
+        public DataTable SouseReportBll(string connectionString, ref string index, ref System.Data.DataTable cs2, ref System.Data.DataTable wat)
         {
             return null;
         }

@@ -489,7 +489,7 @@ namespace DBTools
         public static Dictionary<string, string> list = new Dictionary<string, string>();
         public static jsbds jsb_x = new jsbds();
         public static ProjectAttribute project_Glhs_x = new ProjectAttribute();
-        public static bool isexit = false;
+        public static bool isexit_xyz = false;
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static void checkping()
         {
@@ -808,7 +808,7 @@ namespace DBTools
             return null;
         }
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static bool CheckLoginDogrights(DataTable dt, DataTable cs2, string Right, string usercharge, ref string wqxstr, int userid, string username, DataTable wat, string connstr, ref SQLiteCommand cmd)
+        public static bool CheckLoginDogrights(DataTable dt, DataTable cs2_cs2, string Right, string usercharge, ref string wqxstr, int userid, string username, DataTable wat, string connstr, ref SQLiteCommand cmd)
         {
 
 
@@ -2548,7 +2548,7 @@ namespace DBTools
         }
         public static DataTable ahcity = new DataTable();
 
-        public static string softname = "示例软件公司";
+        public static string softname_xyz = "示例软件公司";
 
 
         public static string gcdyGcFrom = "local";
@@ -2613,7 +2613,7 @@ namespace DBTools
         /// hang is passed by ref and returns a position to the caller along with the command.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static SQLiteCommand Gethavedcmd(string connStr, ref int hang)
+        public static SQLiteCommand Gethavedcmd(string connStr_xyz, ref int hang)
         {
 
 

@@ -28,7 +28,7 @@ namespace ProjectCostCalculator
         /// <summary>
         /// 安装部分措施
         /// </summary>
-        public bool flag_cs2_cs2;
+        public bool flag_cs2;
         /// <summary>
         /// 单位工程费用汇总
         /// </summary>
@@ -331,7 +331,7 @@ namespace ProjectCostCalculator
         public bool isopenreplaceraion_lib;
         public bool iszjtde;
 
-        public bool isctglj_isctglj;
+        public bool isctglj;
         private List<int> indexList;
 
         /// <summary>
@@ -452,7 +452,7 @@ namespace ProjectCostCalculator
         public bool DgvRemoveCell;
         private int counter1;
         private int counter2;
-        public DataTable jsxx_jsxx;
+        public DataTable jsxx;
         /// <summary>
         /// Defaults to 0m. Any code that divides by it must handle the zero case.
         /// </summary>
@@ -470,7 +470,7 @@ namespace ProjectCostCalculator
         /// <summary>
         /// Defaults to 0m until it is assigned.
         /// </summary>
-        public decimal pcl_xyz_xyz;
+        public decimal pcl_xyz;
 
         private System.ComponentModel.IContainer components;
         private TabControl tabControl1;

@@ -281,7 +281,7 @@ namespace ProjectCostCalculator
         {
         }
 
-        public static void savewodejg(bool istsxx, string position, DataTable jsxx_jsxx, DataGridView dgv_jsxx, bool flag_jsxxwdjg, DataTable GLJHZ)
+        public static void savewodejg(bool istsxx, string position, DataTable jsxx, DataGridView dgv_jsxx, bool flag_jsxxwdjg, DataTable GLJHZ)
         {
         }
 
@@ -954,7 +954,7 @@ namespace ProjectCostCalculator
             return null;
         }
 
-        public static void inputpclall(string connStr_xyz, string xmpointno_bgc, decimal pcl_xyz_xyz, string dekmc_xyz, object sender, EventArgs e)
+        public static void inputpclall(string connStr_xyz, string xmpointno_bgc, decimal pcl_xyz, string dekmc_xyz, object sender, EventArgs e)
         {
         }
 
