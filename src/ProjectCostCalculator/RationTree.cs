@@ -17,7 +17,7 @@ namespace ProjectCostCalculator {
     {
         public string connStr_de;
 
-        ProjectCostMain pfp;
+        ProjectCostMain costmain;
 
         public ComboBox cmbration;
 
@@ -37,7 +37,7 @@ namespace ProjectCostCalculator {
         /// </summary>
         public DataGridView dgv_x;//19-1-20 分部分项代码树
 
-        BLL.Directory_BLL pfq;
+        BLL.Directory_BLL directoryBll;
 
         public bool isxzdekde;
 
